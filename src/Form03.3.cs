@@ -823,7 +823,7 @@ namespace melbemex
         private void set_Focus_rtb()
         {
             Form03.tab_Page_no page = get_tabPage();
-            if (tabs[(int)page] == null)
+            if (page == Form03.tab_Page_no.end)
             {
                 return;
             }
@@ -1220,7 +1220,7 @@ namespace melbemex
         /// 挿入キーを全部に変更する
         /// </summary>
         /// <param name="sw"></param>
-        private static void set_all_ins_key(bool sw)
+        private void set_all_ins_key(bool sw)
         {
             // This assumes tabs holds at least six entries, with indices 0 through 5.
             tabs[(int)0].ins_key = sw;

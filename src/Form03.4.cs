@@ -78,11 +78,11 @@ namespace melbemex
         /// <summary>
         /// Sized end + 1 = 7, so index end (6) is valid as well as pages 0 to 5.
         /// </summary>
-        private static int[] tab_order = new int[(int)tab_Page_no.end + 1];
-        private static tab_inside[] tabs = new tab_inside[(int)tab_Page_no.end + 1];
+        private int[] tab_order = new int[(int)tab_Page_no.end + 1];
+        private tab_inside[] tabs = new tab_inside[(int)tab_Page_no.end + 1];
 
 
-        private static bool ctrl_w_job = false;
+        private bool ctrl_w_job = false;
 
         /// <summary>
         /// Pending work for the timer tick; ok means nothing is queued.

@@ -11,7 +11,7 @@ namespace melbemex {
 	public partial class Form03 : Form {
 
 		private static Form01 form1;
-		public string form_text = "";
+		public static string form_text = "";
 		private bool link = true;
 		private bool underline;
 		private const int PANEL_MINSIZE = 0;
@@ -19,8 +19,8 @@ namespace melbemex {
 		private string printingText;
 		private int printingPosition;
 		private Font printFont;
-		private bool _ins_down;
-		private bool _change_ab_text = true;
+		private static bool _ins_down;
+		private static bool _change_ab_text = true;
 		private Point pos;
 		private bool scroll_pos_job = true;
 		private int dsp_line0;
@@ -44,6 +44,7 @@ namespace melbemex {
 
 		private const uint EM_LINEINDEX = 0x00BB;
 		private const uint EM_GETFIRSTVISIBLELINE = 0x00CE;
+		private const int EM_SETTABSTOPS = 0x00CB, EM_GETSCROLLPOS = 0x04DD, EM_SETSCROLLPOS = 0x04DE; // WM_USER+221 / +222
 
 		[DllImport("USER32.dll")]
 		static extern IntPtr SendMessage(IntPtr hWnd, int Msg, int wParam, ref Point lParam);
@@ -296,7 +297,7 @@ namespace melbemex {
 		/// Fills one tabs entry. Both panes get the same caret state, and rtb_now starts on the
 		/// lower pane, which select_rtb also returns.
 		/// </summary>
-		private static void ini_tabs(tab_Page_no page, TabPage p_name, SplitContainer spc, RichTextBox rtb_a, RichTextBox rtb_b,
+		private void ini_tabs(tab_Page_no page, TabPage p_name, SplitContainer spc, RichTextBox rtb_a, RichTextBox rtb_b,
 			string OpenFilePath, string org_rtb_text, int change_cnt, bool ins_key, int old_pos, int pos, int row, int col) {
 			int idx = (int)page;
 			tabs[idx].page = page;
