@@ -261,7 +261,7 @@ namespace melbemex
 				f12.panel_ini(Form12_inputDialog.panel.p1, title, msg, "");
 				f12.disp_char(mask);
 				f12.p1_add_DragDrop(sw);
-				f12.ShowDialog();
+				show_dialog(f12);
 				return f12.input_text;
 			}
 		}

@@ -137,6 +137,24 @@ namespace melbemex
 			menu_saveas.Enabled = data;
 		}
 
+		/// <summary>
+		/// モーダルで表示する。Form12 はボタンで Hide() して終わるが、Mono は ShowDialog の間に無効にした
+		/// 画面を FormClosed の時にしか有効に戻さないので、ここで戻す (Windows では Hide でも戻る)。
+		/// </summary>
+		public static void show_dialog(Form f)
+		{
+			List<Form> enabled = new List<Form>();
+			foreach (Form o in Application.OpenForms)
+			{
+				if (o.Enabled) enabled.Add(o);
+			}
+			f.ShowDialog();
+			foreach (Form o in enabled)
+			{
+				o.Enabled = true;
+			}
+		}
+
 		/// <summary>[入力]の進行表示の中止ボタン</summary>
 		public void backgroundWorker1_cancel()
 		{
