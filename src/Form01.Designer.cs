@@ -204,6 +204,7 @@ namespace melbemex
 			// 
 			this.menu_form6.Name = "menu_form6";
 			this.menu_form6.Text = "機種設定(&P)...";
+			this.menu_form6.Click += new System.EventHandler(this.menu_form6_Click);
 			// 
 			// menu_form9
 			// 

@@ -19,6 +19,7 @@ namespace melbemex
 			myvcard = new vcard_s[Math.Max(0, xml_cls.vcard_max) + 1];
 			InitializeComponent();
 			ini_form3();
+			ini_form6();
 			form2 = new Form02(this);
 		}
 

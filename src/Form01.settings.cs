@@ -40,6 +40,7 @@ namespace melbemex
 			public bool str_search_exit = false;    // 検索後に画面を閉じる
 			public int PhoneName = 0;               // 使用機種 (phone_char5 の行)
 			public string[] phone_library = new string[0];  // 機種ライブラリ ("" = 空き)
+			public string[] phone_char = new string[0];     // 機種1～5 (phone_char_2_str の形式)
 		}
 
 		public static xml_s xml_cls = new xml_s();
@@ -238,6 +239,7 @@ namespace melbemex
 				ini_set();
 			}
 			aes_set.encrypt_mode_run = aes_set.encrypt_mode;
+			ini_phone_char5();
 		}
 
 		/// <summary>設定を書く</summary>
@@ -259,6 +261,7 @@ namespace melbemex
 			c.form3b_set = form3b_set;
 			c.form3i_set = form3i_set;
 			c.dgvw_mail = dgvw_mail;
+			save_phone_char5();
 			write_xml(melbemex_xml_filePath(), typeof(xml_s), xml_cls);
 			write_xml(melbemex_cfg_filePath(), typeof(cfg_s), c);
 		}

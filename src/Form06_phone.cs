@@ -471,6 +471,7 @@ namespace melbemex
             // 趣味
             Form01.phone_char5[no, 40] = tB_x_hobby.Text;
             // WEB URL
+            Form01.phone_char5[no, 41] = tB_vol_url.Text;
             Form01.phone_char5[no, 42] = tB_url.Text;
             // 携帯会社
             if (rB_geo_au.Checked) Form01.phone_char5[no, 48] = "1";
@@ -751,9 +752,8 @@ namespace melbemex
             // choice of fields to check is kept.
             phone_index_new = set_char_val(0);
 
-            // The text boxes were just loaded from a row that has empty cells normalised to "0".
-            // Non-numeric text is still not filtered for every box, and Int32.Parse will throw on
-            // it.
+            // The text boxes were just loaded from a row that has empty cells normalised to "0",
+            // and every numeric box replaces non-numeric text with "0", so Int32.Parse gets a number.
             cn.cnt_vol_entry = Int32.Parse(tB_vol_entry.Text);                          // 登録可能件数
             cn.cnt_vol_x_gn = Int32.Parse(tB_vol_x_gn.Text);                            // グループ数
             cn.cnt_vol_tel_entry = Int32.Parse(tB_vol_tel_entry.Text);                  // 総電話番号数
@@ -2347,6 +2347,7 @@ namespace melbemex
             this.tB_nickname.TabIndex = 171;
             this.tB_nickname.Text = "0";
             this.tB_nickname.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tB_nickname.TextChanged += new System.EventHandler(this.tB_input_TextChanged);
             // 
             // cB_nickname
             // 
@@ -2389,6 +2390,7 @@ namespace melbemex
             this.tB_vol_url_entry.TabIndex = 90;
             this.tB_vol_url_entry.Text = "0";
             this.tB_vol_url_entry.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tB_vol_url_entry.TextChanged += new System.EventHandler(this.tB_input_TextChanged);
             // 
             // tB_vol_url
             // 
@@ -2402,6 +2404,7 @@ namespace melbemex
             this.tB_vol_url.TabIndex = 89;
             this.tB_vol_url.Text = "0";
             this.tB_vol_url.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tB_vol_url.TextChanged += new System.EventHandler(this.tB_input_TextChanged);
             // 
             // tB_org_section
             // 
@@ -2414,6 +2417,7 @@ namespace melbemex
             this.tB_org_section.TabIndex = 195;
             this.tB_org_section.Text = "0";
             this.tB_org_section.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tB_org_section.TextChanged += new System.EventHandler(this.tB_input_TextChanged);
             // 
             // cB_org_section
             // 
@@ -2437,6 +2441,7 @@ namespace melbemex
             this.tB_org_department.TabIndex = 193;
             this.tB_org_department.Text = "0";
             this.tB_org_department.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tB_org_department.TextChanged += new System.EventHandler(this.tB_input_TextChanged);
             // 
             // cB_org_department
             // 
@@ -2479,6 +2484,7 @@ namespace melbemex
             this.tB_vol_adr_entry.TabIndex = 88;
             this.tB_vol_adr_entry.Text = "0";
             this.tB_vol_adr_entry.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tB_vol_adr_entry.TextChanged += new System.EventHandler(this.tB_input_TextChanged);
             // 
             // tB_vol_adr
             // 
@@ -2492,6 +2498,7 @@ namespace melbemex
             this.tB_vol_adr.TabIndex = 87;
             this.tB_vol_adr.Text = "0";
             this.tB_vol_adr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.tB_vol_adr.TextChanged += new System.EventHandler(this.tB_input_TextChanged);
             // 
             // cB_sip
             // 
