@@ -142,11 +142,13 @@ namespace melbemex
 			// 
 			this.menu_form10.Name = "menu_form10";
 			this.menu_form10.Text = "一括変更(&C)...";
+			this.menu_form10.Click += new System.EventHandler(this.menu_form10_Click);
 			// 
 			// menu_form11
 			// 
 			this.menu_form11.Name = "menu_form11";
 			this.menu_form11.Text = "メモリーNo.変更(&R)...";
+			this.menu_form11.Click += new System.EventHandler(this.menu_form11_Click);
 			// 
 			// menu_search
 			// 
