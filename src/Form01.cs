@@ -52,6 +52,8 @@ namespace melbemex
 		/// <summary>一覧を myvcard から作り直す</summary>
 		public void dispTable()
 		{
+			// 行を作り直す間の SelectionChanged で current_memno が変わるので、先に取っておく
+			int memno = current_memno;
 			dataGridView1.Rows.Clear();
 			List<DataGridViewRow> rows = new List<DataGridViewRow>();
 			for (int m_no = 0; m_no < get_myvcard_end(); m_no++)
@@ -65,7 +67,7 @@ namespace melbemex
 			}
 			dataGridView1.Rows.AddRange(rows.ToArray());
 			toolStripStatusLabel_cnt.Text = rows.Count.ToString() + " 件";
-			move_to_memno(current_memno, 1);
+			move_to_memno(memno, 1);
 		}
 
 		/// <summary>メイン画面を作り直す</summary>
