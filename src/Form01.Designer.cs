@@ -161,12 +161,14 @@ namespace melbemex
 			this.menu_form4.Image = global::melbemex.Properties.Resources.検索;
 			this.menu_form4.Name = "menu_form4";
 			this.menu_form4.Text = "検索(&S)...";
+			this.menu_form4.Click += new System.EventHandler(this.menu_form4_Click);
 			// 
 			// menu_form7
 			// 
 			this.menu_form7.Image = global::melbemex.Properties.Resources.検索同一;
 			this.menu_form7.Name = "menu_form7";
 			this.menu_form7.Text = "同一データ検索(&D)...";
+			this.menu_form7.Click += new System.EventHandler(this.menu_form7_Click);
 			// 
 			// menu_tool
 			// 
