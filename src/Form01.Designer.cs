@@ -128,11 +128,13 @@ namespace melbemex
 			this.menu_form2.Image = global::melbemex.Properties.Resources.編集;
 			this.menu_form2.Name = "menu_form2";
 			this.menu_form2.Text = "編集画面(&E)";
+			this.menu_form2.Click += new System.EventHandler(this.menu_form2_Click);
 			// 
 			// menu_note_width
 			// 
 			this.menu_note_width.Name = "menu_note_width";
 			this.menu_note_width.Text = "メモの表示幅(&W)...";
+			this.menu_note_width.Click += new System.EventHandler(this.menu_note_width_Click);
 			// 
 			// toolStripSeparator2
 			// 
@@ -190,6 +192,7 @@ namespace melbemex
 			// 
 			this.menu_form2_fv.Name = "menu_form2_fv";
 			this.menu_form2_fv.Text = "画像ビューア(&V)";
+			this.menu_form2_fv.Click += new System.EventHandler(this.menu_form2_fv_Click);
 			// 
 			// menu_form14
 			// 

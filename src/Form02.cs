@@ -14,6 +14,7 @@ namespace melbemex
 		private Form01 form1;
 		private int m_no = -1;
 		private bool loading;
+		private int note_width = 48;
 
 		private System.Windows.Forms.TextBox textBox_note;
 		private System.Windows.Forms.PictureBox pictureBox_photo;
@@ -24,6 +25,7 @@ namespace melbemex
 			InitializeComponent();
 			form1 = fm1;
 			ShowInTaskbar = false;
+			chg_note_width(note_width);
 		}
 
 		private void Form02_FormClosing(object sender, FormClosingEventArgs e)
@@ -68,15 +70,17 @@ namespace melbemex
 		/// <summary>メモの表示幅 (半角の文字数 32～168)</summary>
 		public void chg_note_width(int width)
 		{
-			int w = TextRenderer.MeasureText(new string('0', 10), textBox_note.Font).Width * width / 10;
+			// Mono では[キャンセル]の DialogResult で先に FormClosing が幅を戻し、その後のクリック処理が 0 を渡す
+			if (width < 32 || width > 168) return;
+			note_width = width;
+			int w = TextRenderer.MeasureText(new string('0', width), textBox_note.Font, Size.Empty, TextFormatFlags.NoPadding).Width;
 			textBox_note.Width = w + SystemInformation.VerticalScrollBarWidth + 8;
 			this.ClientSize = new Size(textBox_note.Right + 8, this.ClientSize.Height);
 		}
 
 		public int get_note_width()
 		{
-			int w10 = TextRenderer.MeasureText(new string('0', 10), textBox_note.Font).Width;
-			return (textBox_note.Width - SystemInformation.VerticalScrollBarWidth - 8) * 10 / w10;
+			return note_width;
 		}
 
 		/// <summary>

@@ -132,8 +132,8 @@ namespace melbemex
 			if   (d == "") {
 			      d = Form01.get_drive_path(Environment.SystemDirectory);
             }
-			// The trailing "\\." is removed again by real_folder, leaving the drive root.
-			set_folder(d + "\\.");
+			// The trailing "." is removed again by real_folder, leaving the drive root ("/" on Linux).
+			set_folder(d + Path.DirectorySeparatorChar + ".");
 			
 			filelistBox.Items.Clear();
 			max_SelectedIndex= -1;
@@ -141,14 +141,12 @@ namespace melbemex
                   // 実際のフォルダを得る
 		private string real_folder(string directory) {
 			// Walks up the path until an existing folder is found, e.g. "C:\\a\\gone" becomes
-			// "C:\\a". With no backslash left it cuts to the first three characters, as in "C:\\".
+			// "C:\\a", and "C:\\gone" becomes "C:\\" ("/a/gone" becomes "/a" on Linux).
 			directory = directory.TrimEnd('.');
 			if (Directory.Exists(directory)) {
 				return directory;
 			}
-			  int n = directory.LastIndexOf("\\");
-			  if   (n == -1) n = 3;
-			  directory = directory.Substring(0, n);
+			  directory = Path.GetDirectoryName(directory);
 			  directory = real_folder(directory);
 			  return directory;
 		}
@@ -263,9 +261,9 @@ namespace melbemex
 			}
 			form2_fv_real.AutoScroll = true;
 			form2_fv_real.real.Dock = DockStyle.None;
-			// Image.FromFile keeps the file locked until the image is disposed, so every load here
-			// is paired with a Dispose.
-			form2_fv_real.real.Image = Image.FromFile(curPictureName);
+			// A copy (Bitmap) is shown and the file is released at once; Mono draws nothing for a
+			// jpeg loaded by Image.FromFile when it fills its box at its own size.
+			using (Image img = Image.FromFile(curPictureName)) form2_fv_real.real.Image = new Bitmap(img);
 			
 			int picture_height = form2_fv_real.real.Image.Height;
 			int picture_width  = form2_fv_real.real.Image.Width;
@@ -395,7 +393,7 @@ namespace melbemex
 					mainPictureBox.Image = null;
 				}
 				picture_filename = filelistBox.SelectedItem.ToString();
-				curPictureName =   CurrentDirectory + "\\" + picture_filename;
+				curPictureName =   Path.Combine(CurrentDirectory, picture_filename);
                   // A file removed since the list was built clears picture_filename, which the
                   // display routines take as nothing to show.
                   if (!File.Exists(curPictureName)) {
@@ -425,14 +423,14 @@ namespace melbemex
 				return;
 			}
 			picture_filename = filelistBox.SelectedItem.ToString();
-			curPictureName =   CurrentDirectory + "\\" + picture_filename;
+			curPictureName =   Path.Combine(CurrentDirectory, picture_filename);
             try {
                   System.Diagnostics.Process.Start(curPictureName);
             }
             catch(Exception ex) {
-				string.Concat("例外 : ", ex.ToString(), "\r\n",
+				MessageBox.Show(string.Concat("例外 : ", ex.ToString(), "\r\n",
                               "メッセージ : ", ex.Message, "\r\n",
-                              "スタック トレース : ", ex.StackTrace);
+                              "スタック トレース : ", ex.StackTrace), "例外");
 			}
 		}
 		
@@ -653,7 +651,6 @@ namespace melbemex
 			this.filelistBox.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 			| System.Windows.Forms.AnchorStyles.Left) 
 			| System.Windows.Forms.AnchorStyles.Right)));
-			this.filelistBox.ItemHeight = 12;
 			this.filelistBox.Location = new System.Drawing.Point(0, 184);
 			this.filelistBox.Name = "filelistBox";
 			this.filelistBox.Size = new System.Drawing.Size(80, 292);
@@ -664,7 +661,7 @@ namespace melbemex
 			// 
 			// folderBrowserDialog
 			// 
-			this.folderBrowserDialog.SelectedPath = "C:\\";
+			this.folderBrowserDialog.SelectedPath = Path.GetPathRoot(Environment.CurrentDirectory);
 			// 
 			// mainPictureBox
 			// 

@@ -84,6 +84,7 @@ namespace melbemex
             this.Activate();                                                       //これを入れないと画面表示後すぐにパスワード入力できない
             this.Focus();
          }
+         else if (this.Modal) this.DialogResult = DialogResult.Cancel;        //Mono は Hide() で閉じたモーダルの後、他の画面を無効のままにする
       }
       /// <summary>
       /// Shared exit for the stop and cancel buttons: an empty input_text tells the caller nothing
