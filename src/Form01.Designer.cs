@@ -195,6 +195,7 @@ namespace melbemex
 			// 
 			this.menu_form14.Name = "menu_form14";
 			this.menu_form14.Text = "メール(&M)";
+			this.menu_form14.Click += new System.EventHandler(this.menu_form14_Click);
 			// 
 			// toolStripSeparator3
 			// 

@@ -20,6 +20,7 @@ namespace melbemex
 			InitializeComponent();
 			ini_form3();
 			form2 = new Form02(this);
+			ini_form14();
 		}
 
 		private void Form01_Load(object sender, EventArgs e)
@@ -43,6 +44,7 @@ namespace melbemex
 				e.Cancel = true;
 				return;
 			}
+			form14.get_DataGridView_width();
 			save_settings();
 		}
 

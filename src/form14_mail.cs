@@ -276,13 +276,13 @@ namespace melbemex
 	   						= new System.IO.StreamReader(strms, System.Text.Encoding.Default);
 
 			for(;;){
+				string rbstr = Form01.get_begin2end(sr,"VMSG");
+				if( rbstr == "" ){ break; }
 				int next = get_vmg_next();
 				if( next == -1 ){
  					MessageBox.Show("読み込む為の空きがありません。");
 					break;
 				}
-				string rbstr = Form01.get_begin2end(sr,"VMSG");
-				if( rbstr == "" ){ break; }
 
 				if( get_vmgdata(rbstr,ref myvmg[next]) == -1){
  					MessageBox.Show("BEGIN:VMSG から END:VMSG の間で文法エラーがありました。");
@@ -555,7 +555,7 @@ namespace melbemex
 						&& str_array[line_cnt].ToUpper() != "Content-Transfer-Encoding: base64".ToUpper() ){
 						return "" ;
 					}
-					if( str_array[line_cnt].StartsWith(chk_boundary) ){ return "" ; }
+					if( chk_boundary != "" && str_array[line_cnt].StartsWith(chk_boundary) ){ return "" ; }
 					if(str_array[line_cnt].ToUpper() == "END:VBODY"){ return "" ; }
 				}else{
 					break;
@@ -944,7 +944,7 @@ namespace melbemex
 			int cnt2=0;
 			// Keeps every message that shares the sender or the recipient address with the
 			// selected one, in either direction. The selected message always matches itself.
-			for( int i=0 ; i < myvmg.Length -1 ; i++ ){
+			for( int i=0 ; i < myvmg.Length ; i++ ){
 				if(myvmg[i].no != ""){
 					if( is_adr_contain(myvmg[i],adr_from,adr_to) == false ){
 						del_myvmg_table(i);
