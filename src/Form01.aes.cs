@@ -261,6 +261,8 @@ namespace melbemex
 				f12.panel_ini(Form12_inputDialog.panel.p1, title, msg, "");
 				f12.disp_char(mask);
 				f12.p1_add_DragDrop(sw);
+				// Mono: Hide() だけで終わるモーダルは他の画面を無効のまま残すので、隠れた時に閉じる
+				f12.VisibleChanged += (s, e) => { if (!f12.Visible) f12.DialogResult = DialogResult.Cancel; };
 				f12.ShowDialog();
 				return f12.input_text;
 			}
