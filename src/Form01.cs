@@ -21,6 +21,7 @@ namespace melbemex
 			ini_form3();
 			ini_form6();
 			form2 = new Form02(this);
+			ini_form14();
 		}
 
 		private void Form01_Load(object sender, EventArgs e)
@@ -44,6 +45,7 @@ namespace melbemex
 				e.Cancel = true;
 				return;
 			}
+			form14.get_DataGridView_width();
 			save_settings();
 		}
 
