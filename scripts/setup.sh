@@ -1,6 +1,6 @@
 #!/bin/bash
 # 新しい機械でも動くように準備する (テストと起動の両方から読み込む):
-#   Debian の mono-devel / libgdiplus / xvfb / fonts-noto-cjk (なければ入れる)、
+#   Debian の mono-devel / libgdiplus / xvfb / fonts-noto-cjk / fonts-ipafont-gothic (なければ入れる)、
 #   ja_JP.SJIS ロケールを .locale/ に作り、Encoding.Default を Shift_JIS にする (日本語の Windows と同じ)。
 top=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
 
@@ -9,6 +9,7 @@ command -v mono >/dev/null 2>&1 || need="$need mono-devel"
 [ -e /usr/lib/libgdiplus.so ] || [ -e /usr/lib/libgdiplus.so.0 ] || ls /usr/lib/*/libgdiplus.so* >/dev/null 2>&1 || need="$need libgdiplus"
 command -v xvfb-run >/dev/null 2>&1 || need="$need xvfb xauth"
 [ -d /usr/share/fonts/opentype/noto ] || need="$need fonts-noto-cjk"
+[ -e /usr/share/fonts/opentype/ipafont-gothic/ipagp.ttf ] || need="$need fonts-ipafont-gothic"
 command -v localedef >/dev/null 2>&1 && [ -e /usr/share/i18n/charmaps/SHIFT_JIS.gz ] || need="$need locales"
 if [ -n "$need" ]; then
 	SUDO=""; [ "$(id -u)" != 0 ] && SUDO=sudo
@@ -24,3 +25,4 @@ fi
 export LOCPATH="$top/.locale"
 export LANG=ja_JP.SJIS
 export MONO_IOMAP=all
+export FONTCONFIG_FILE="$top/scripts/fonts.conf"
