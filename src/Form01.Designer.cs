@@ -185,6 +185,7 @@ namespace melbemex
 			this.menu_form3.Image = global::melbemex.Properties.Resources.処理表示;
 			this.menu_form3.Name = "menu_form3";
 			this.menu_form3.Text = "処理表示(&P)";
+			this.menu_form3.Click += new System.EventHandler(this.menu_form3_Click);
 			// 
 			// menu_form2_fv
 			// 

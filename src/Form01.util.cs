@@ -50,9 +50,10 @@ namespace melbemex
 			}
 		}
 
-		/// <summary>ファイルを複製する (上書き)。sw = true のとき、エラーを表示しない</summary>
+		/// <summary>ファイルを複製する (上書き)。元のファイルがない時は何もしない。sw = true のとき、エラーを表示しない</summary>
 		public static bool file_copy2(string src, string dst, bool sw)
 		{
+			if (!File.Exists(src)) return false;
 			try
 			{
 				if (File.Exists(dst)) File.SetAttributes(dst, FileAttributes.Normal);

@@ -130,7 +130,7 @@ namespace melbemex
 					}
 				}
 			}
-			if (this.new_tab())
+			if (this.tabControl2.SelectedTab != null && this.new_tab())
 			{
 				return this.get_tabPage();
 			}
@@ -183,6 +183,7 @@ namespace melbemex
 		public void write_text_file(Form03.dsp_ctl visible, string str, string fname)
 		{
 			Form03.tab_Page_no new_tabPage_file = this.get_new_tabPage_file();
+			if (!this.is_tabPage_file(new_tabPage_file)) return;
 			// The load is abandoned when the user keeps the unsaved edits already in the chosen
 			// tab.
 			if (!this.cls_page(new_tabPage_file, 0))

@@ -1393,8 +1393,10 @@ namespace melbemex
             int x左右 = rtb.GetPositionFromCharIndex(SelectionStart + 1).X;
             int yl = rtb.GetPositionFromCharIndex(rtb.GetFirstCharIndexFromLine(ln1)).Y;
 
-            int x長 = rtb.GetPositionFromCharIndex(rtb.GetFirstCharIndexFromLine(ln1 + 1)).X;
-            int yu = rtb.GetPositionFromCharIndex(rtb.GetFirstCharIndexFromLine(ln1 + 1)).Y;
+            // 最終行の次の行は -1。Mono の GetPositionFromCharIndex(-1) は例外になるので、.NET と同じ 0 にする
+            int nx = rtb.GetFirstCharIndexFromLine(ln1 + 1);
+            int x長 = nx < 0 ? 0 : rtb.GetPositionFromCharIndex(nx).X;
+            int yu = nx < 0 ? 0 : rtb.GetPositionFromCharIndex(nx).Y;
 
             int hei = 0;
             // GetPositionFromCharIndex gives Y 0 for an index it cannot map, such as the line

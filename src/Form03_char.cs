@@ -183,7 +183,7 @@ namespace melbemex
             // A "*" marks unsaved changes in both the window title and the status text of the
             // notepad window.
             string star = is_file_text_changed(indexSel) ? "*" : "";
-            string tit = tabControl1.SelectedTab.Text;
+            string tit = tabControl1.SelectedTab.Text.TrimStart('*');
             string txt = rtb.Text;
             disp_memopad("メモ帳 [" + tit + star + "]", stat + star, txt);
         }
@@ -286,6 +286,7 @@ namespace melbemex
                         }
                     }
                 }
+                if (dir == 2 && s == "\t") { w = 0; continue; }
                 // A stop is only turned into a tab when it ends on a space. TrimEnd removes every
                 // trailing space, including spaces left from earlier stops, and a single tab
                 // replaces them.

@@ -84,6 +84,11 @@ namespace melbemex
             this.Activate();                                                       //これを入れないと画面表示後すぐにパスワード入力できない
             this.Focus();
          }
+         else if (this.Modal)
+         {
+            // Mono: Hide() だけで終えたモーダルの後はほかの画面が無効のまま残るので、DialogResult も入れる
+            this.DialogResult = DialogResult.Cancel;
+         }
       }
       /// <summary>
       /// Shared exit for the stop and cancel buttons: an empty input_text tells the caller nothing

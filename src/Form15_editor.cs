@@ -23,7 +23,8 @@ namespace melbemex
 		{
 			this.Text = title;
 			this.toolStripStatusLabel1.Text = stat;
-			this.textBox1.Text = str;
+			// [処理表示]のテキストの改行は "\n" だけなので、TextBox 用に "\r\n" にする
+			this.textBox1.Text = str.Replace("\r\n", "\n").Replace("\n", "\r\n");
 			this.textBox1.Select(0, 0);
 		}
 

@@ -179,6 +179,7 @@ namespace melbemex {
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Form16_find";
+            this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Form16_find";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form16_find_FormClosing);
