@@ -229,6 +229,7 @@ namespace melbemex {
                 // Find selects the match, so SelectionLength is the match length and the returned
                 // index then points just past the match.
                 index = r.Find(str, index, flgs);
+                if (index != -1) r.Select(index, str.Length);          // Mono の Find は選択しない (.NET では同じ選択)
                 if (index != -1) index += r.SelectionLength;        // 見つかれば検索文字の末尾にカーソルを移動する
             }
             else {                      // 上へ
@@ -236,6 +237,7 @@ namespace melbemex {
                 // Reverse search covers the range from 0 up to the caret, so a match that ends
                 // after the caret is not found.
                 index = r.Find(str, 0, index,flgs);
+                if (index != -1) r.Select(index, str.Length);
             }
 
 
