@@ -245,27 +245,30 @@ namespace melbemex
 			return cnt;
 		}
 
-		/// <summary>電話帳ファイルを読む。暗号ファイル (.aes) はパスワードを求めて復号する。</summary>
-		public bool open_vcard_file(string path, bool clr_data)
+		/// <summary>開くファイルのテキスト。.aes はパスワードを求めて復号する。ない・キャンセル・失敗は null</summary>
+		public string read_open_file(string path)
 		{
-			string text;
 			if (path.ToLower().EndsWith(".aes"))
 			{
 				string pw = "";
 				int mode = aes_set.encrypt_mode_run == 0 ? aes_mode.manual : aes_mode.none;
-				text = read_aesFile(path, ref pw, mode, true);
-				if (text == "")
-					return false;
+				string text = read_aesFile(path, ref pw, mode, true);
+				return text == "" ? null : text;
 			}
-			else
+			if (!File.Exists(path))
 			{
-				if (!File.Exists(path))
-				{
-					MessageBox.Show("ファイルがありません→[" + path + "]");
-					return false;
-				}
-				text = bytes2string(ReadFile(path));
+				MessageBox.Show("ファイルがありません→[" + path + "]");
+				return null;
 			}
+			return bytes2string(ReadFile(path));
+		}
+
+		/// <summary>電話帳ファイルを読む。暗号ファイル (.aes) はパスワードを求めて復号する。</summary>
+		public bool open_vcard_file(string path, bool clr_data)
+		{
+			string text = read_open_file(path);
+			if (text == null)
+				return false;
 			bool empty = get_data_cnt() == 0;
 			int cnt = read_vcard_text(text, clr_data);
 			if (cnt < 0)

@@ -44,24 +44,9 @@ namespace melbemex
 		/// <summary>電話帳ではないファイルを[処理表示]のファイルのタブに開く。.aes は復号して開く。</summary>
 		public bool open_text_file(string path)
 		{
-			string text;
-			if (path.ToLower().EndsWith(".aes"))
-			{
-				string pw = "";
-				int mode = aes_set.encrypt_mode_run == 0 ? aes_mode.manual : aes_mode.none;
-				text = read_aesFile(path, ref pw, mode, true);
-				if (text == "")
-					return false;
-			}
-			else
-			{
-				if (!File.Exists(path))
-				{
-					MessageBox.Show("ファイルがありません→[" + path + "]");
-					return false;
-				}
-				text = bytes2string(ReadFile(path));
-			}
+			string text = read_open_file(path);
+			if (text == null)
+				return false;
 			return form3.disp3_text_file(text.Replace("\r\n", "\n"), path);
 		}
 
