@@ -209,6 +209,7 @@ namespace melbemex
 			// 
 			this.menu_form9.Name = "menu_form9";
 			this.menu_form9.Text = "設定(&O)...";
+			this.menu_form9.Click += new System.EventHandler(this.menu_form9_Click);
 			// 
 			// dataGridView1
 			// 
@@ -329,6 +330,9 @@ namespace melbemex
 			// 
 			this.backgroundWorker1.WorkerReportsProgress = true;
 			this.backgroundWorker1.WorkerSupportsCancellation = true;
+			this.backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+			this.backgroundWorker1.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker1_ProgressChanged);
+			this.backgroundWorker1.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted);
 			// 
 			// Form01
 			// 

@@ -25,6 +25,7 @@ namespace melbemex
 		private void Form01_Load(object sender, EventArgs e)
 		{
 			dsp_aes();
+			ini_safe_mode();
 			disp();
 			// 起動時に開くファイル 1:最後に編集したファイル 2:指定のファイル
 			string path = "";

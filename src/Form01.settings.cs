@@ -260,6 +260,7 @@ namespace melbemex
 			c.form3i_set = form3i_set;
 			c.dgvw_mail = dgvw_mail;
 			write_xml(melbemex_xml_filePath(), typeof(xml_s), xml_cls);
+			if (attribute_set.xml_hidden) add_attribute(melbemex_xml_filePath(), true, false);
 			write_xml(melbemex_cfg_filePath(), typeof(cfg_s), c);
 		}
 

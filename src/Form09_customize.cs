@@ -468,7 +468,6 @@ namespace melbemex
 			else if(this.rB_openFile1.Checked)
 			{
 				Form01.xml_cls.fileAutoOpen_mode = 1;
-				Form01.xml_cls.fileLastOpen = this.tB_openFile.Text;
 			}
 			else if(this.rB_openFile2.Checked)
 			{
@@ -901,6 +900,7 @@ namespace melbemex
 					}
 
 					Form01.pw_set.password = new_pw;
+					this.cB_pw2.Checked = false;
 					form9_cB_pw2_ctl();
 				}
 
@@ -3273,6 +3273,7 @@ namespace melbemex
             this.button_clr_open.Size = new System.Drawing.Size(75, 23);
             this.button_clr_open.TabIndex = 1131;
             this.button_clr_open.Text = "クリア";
+            this.button_clr_open.Click += new System.EventHandler(this.button_clr_open_Click);
             // 
             // openDir_button_open
             // 
@@ -3281,6 +3282,7 @@ namespace melbemex
             this.openDir_button_open.Size = new System.Drawing.Size(75, 23);
             this.openDir_button_open.TabIndex = 1132;
             this.openDir_button_open.Text = "フォルダ選択";
+            this.openDir_button_open.Click += new System.EventHandler(this.openFile_button_open_Click);
             // 
             // groupBox6
             // 

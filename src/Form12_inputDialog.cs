@@ -84,6 +84,8 @@ namespace melbemex
             this.Activate();                                                       //これを入れないと画面表示後すぐにパスワード入力できない
             this.Focus();
          }
+         // Mono: a modal form closed by Hide() leaves the other forms disabled unless a DialogResult closes it
+         else if (this.Modal && this.DialogResult == DialogResult.None) this.DialogResult = DialogResult.Cancel;
       }
       /// <summary>
       /// Shared exit for the stop and cancel buttons: an empty input_text tells the caller nothing
