@@ -139,16 +139,7 @@ namespace melbemex
 		/// <summary>暗号ファイルの属性 (設定: 暗号化ファイル 隠しファイル / 読み取り専用)</summary>
 		public static void set_aes_file_attribute(string path)
 		{
-			try
-			{
-				FileAttributes a = File.GetAttributes(path);
-				if (attribute_set.aes_file_hidden) a |= FileAttributes.Hidden;
-				if (attribute_set.aes_file_readonly) a |= FileAttributes.ReadOnly;
-				File.SetAttributes(path, a);
-			}
-			catch (Exception)
-			{
-			}
+			add_attribute(path, attribute_set.aes_file_hidden, attribute_set.aes_file_readonly);
 		}
 
 		/// <summary>
