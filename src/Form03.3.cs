@@ -485,8 +485,8 @@ namespace melbemex
             // Zero minimum margins let the dialog accept any margin the printer driver allows.
             pageSetupDialog1.MinMargins = new Margins(0, 0, 0, 0);
 
-            //ミリ表記にする
-            if (RegionInfo.CurrentRegion.IsMetric)
+            //ミリ表記にする (Windows のダイアログだけ。Mono のダイアログは換算なしでミリを表示する)
+            if (RegionInfo.CurrentRegion.IsMetric && Type.GetType("Mono.Runtime") == null)
             {
                 pageSetupDialog1.PageSettings.Margins.Top = Form01.round_off((pageSetupDialog1.PageSettings.Margins.Top * 2.54 / 10))  * 10;
                 pageSetupDialog1.PageSettings.Margins.Bottom = Form01.round_off((pageSetupDialog1.PageSettings.Margins.Bottom * 2.54 / 10)) * 10;
@@ -497,7 +497,7 @@ namespace melbemex
             if (pageSetupDialog1.ShowDialog() != DialogResult.OK)
             {
                 //戻す
-                if (RegionInfo.CurrentRegion.IsMetric)
+                if (RegionInfo.CurrentRegion.IsMetric && Type.GetType("Mono.Runtime") == null)
                 {
                     // On cancel, the values are divided by 2.54 to undo the conversion above, so
                     // the stored margins stay in hundredths of an inch. For example, 250 / 2.54

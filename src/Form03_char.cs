@@ -94,17 +94,18 @@ namespace melbemex
                 rtb.SelectionLength = nx - cr;
                 // The new font keeps the name and size of the first selected character and
                 // replaces the whole style. Bold or italic across the line is lost, and mixed
-                // fonts on the line become one font.
-                rtb.SelectionFont = new Font(rtb.SelectionFont.Name,
-                    rtb.SelectionFont.Size, FontStyle.Underline);
+                // fonts on the line become one font. Mono gives no SelectionFont for a line of
+                // mixed styles, and then the box's font is used.
+                rtb.SelectionFont = new Font((rtb.SelectionFont ?? rtb.Font).Name,
+                    (rtb.SelectionFont ?? rtb.Font).Size, FontStyle.Underline);
                 rtb.SelectionLength = 0;
             }
             else
             {
                 rtb.SelectionStart = cr;
                 rtb.SelectionLength = nx - cr;
-                rtb.SelectionFont = new Font(rtb.SelectionFont.Name,
-                    rtb.SelectionFont.Size, FontStyle.Regular);
+                rtb.SelectionFont = new Font((rtb.SelectionFont ?? rtb.Font).Name,
+                    (rtb.SelectionFont ?? rtb.Font).Size, FontStyle.Regular);
                 rtb.SelectionLength = 0;
             }
             return true;

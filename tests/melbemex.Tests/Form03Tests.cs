@@ -174,6 +174,28 @@ namespace melbemex.Tests
 		}
 
 		[Fact]
+		public void Underline_follows_the_cursor_keys_past_mixed_lines()
+		{
+			string path;
+			open_text("一行目\n二行目\n三行目\n四行目\n", out path);
+			RichTextBox r = rtb("richTextBox_file1b");
+			r.SelectionStart = 0;
+			menu("ToolStripMenuItem_underline_Click");                    // [書式]→[アンダーライン表示]
+			Func<int, bool> under = line => { r.Select(r.GetFirstCharIndexFromLine(line), 1); return r.SelectionFont.Underline; };
+			Action<Keys, int> key = (k, line) =>                          // キーの処理のあと、箱がキャレットを動かす
+			{
+				TestUtil.call(Form01.form3, "richTextBox_KeyDown", r, new KeyEventArgs(k));
+				r.Select(r.GetFirstCharIndexFromLine(line), 0);
+			};
+			key(Keys.Down, 1);
+			key(Keys.Down, 2);                                              // 下線を外す行は書式が混ざっている (Mono)
+			key(Keys.Up, 1);
+			Assert.True(under(1));
+			Assert.False(under(0));
+			Assert.False(under(2));
+		}
+
+		[Fact]
 		public void Tab_space_conversion_keeps_the_columns()
 		{
 			string path;
