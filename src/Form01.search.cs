@@ -59,6 +59,7 @@ namespace melbemex
 		public void menu2_search_ok(string str1, string str2, vcard_s vc_check, bool in_check, bool set_check, bool list, bool ignore_zenhan)
 		{
 			if (vc_check.sound_family_name == "True") vc_check.sort_string = "True";   // [フリガナ] は読み全体
+			vc_check.begin = vc_check.version = vc_check.end = vc_check.prodid = vc_check.x_reduction = vc_check.x_reduction_org = "False";   // vCard の構造とメモリーNo.は検索しない
 			List<FieldInfo> items = get_check_items(vc_check);
 			string s1 = search_conv(str1, ignore_zenhan);
 			string s2 = search_conv(str2, ignore_zenhan);

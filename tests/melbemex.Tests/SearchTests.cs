@@ -78,16 +78,22 @@ namespace melbemex.Tests
 				TestUtil.click(f4, "button_ok");
 				Assert.Equal("001", checks());
 
+				text1.Text = "VCARD";               // 全範囲でも vCard の構造とメモリーNo.は対象外
+				TestUtil.click(f4, "button_ok");
+				text1.Text = "003";
+				TestUtil.click(f4, "button_ok");
+				Assert.Equal(2, d.messages.Count);
+
 				text2.Text = "";                    // 個別指定: フリガナ (読み全体) のみ
 				((RadioButton)TestUtil.get_field(f4, "radioButton_each")).Checked = true;
 				((CheckBox)TestUtil.get_field(f4, "checkBox_sort_string")).Checked = true;
 				text1.Text = "たろう";
 				TestUtil.click(f4, "button_ok");
 				Assert.Equal("001", checks());
-				Assert.Empty(d.messages);
+				Assert.Equal(2, d.messages.Count);
 				text1.Text = "yamada";              // メモは対象外
 				TestUtil.click(f4, "button_ok");
-				Assert.Single(d.messages);
+				Assert.Equal(3, d.messages.Count);
 				Assert.Equal("", checks());
 			}
 			Form01.current_memno = 4;
