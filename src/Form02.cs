@@ -30,8 +30,8 @@ namespace melbemex
 
 		private void Form02_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			// 閉じずに隠す (次の表示で使う)
-			e.Cancel = true;
+			// 閉じずに隠す (次の表示で使う)。アプリケーションの終了と Windows のシャットダウンでは閉じる
+			e.Cancel = e.CloseReason == CloseReason.UserClosing;
 			this.Hide();
 		}
 

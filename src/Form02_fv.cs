@@ -98,9 +98,9 @@ namespace melbemex
 		private void Form2_fv_FormClosing(
 			object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			// Closing is cancelled so the form is only hidden and can be shown again with its
-			// folder and list intact.
-			e.Cancel = true;
+			// A user's close is cancelled so the form is only hidden and can be shown again with its
+			// folder and list intact; application exit and Windows shutdown close it.
+			e.Cancel = e.CloseReason == CloseReason.UserClosing;
 			ending();
 		}
 		
@@ -141,12 +141,14 @@ namespace melbemex
                   // 実際のフォルダを得る
 		private string real_folder(string directory) {
 			// Walks up the path until an existing folder is found, e.g. "C:\\a\\gone" becomes
-			// "C:\\a", and "C:\\gone" becomes "C:\\" ("/a/gone" becomes "/a" on Linux).
+			// "C:\\a", and "C:\\gone" becomes "C:\\" ("/a/gone" becomes "/a" on Linux). Past the
+			// root of a drive that is gone, the root of the system drive is taken, as clr_Click does.
 			directory = directory.TrimEnd('.');
 			if (Directory.Exists(directory)) {
 				return directory;
 			}
 			  directory = Path.GetDirectoryName(directory);
+			  if   (string.IsNullOrEmpty(directory)) directory = Form01.get_drive_path(Environment.SystemDirectory) + Path.DirectorySeparatorChar;
 			  directory = real_folder(directory);
 			  return directory;
 		}
@@ -217,8 +219,10 @@ namespace melbemex
 			if (realDialog.Visible) {
 				// The image is disposed before hiding so the file is not held open while it is out
 				// of view.
-				realDialog.real.Image.Dispose();
-				realDialog.real.Image = null;
+				if (realDialog.real.Image != null) {
+					realDialog.real.Image.Dispose();
+					realDialog.real.Image = null;
+				}
 				realDialogPisition_x = realDialog.Left;
 				realDialogPisition_y = realDialog.Top;
 				realDialog.Hide();
@@ -251,6 +255,7 @@ namespace melbemex
                 return;
 			}
 			if (picture_filename == null) {
+				if (form2_fv_real.real.Image != null) form2_fv_real.real.Image.Dispose();
 				form2_fv_real.real.Image = null;
 				return;
 			}
@@ -457,7 +462,8 @@ namespace melbemex
 		private void zoom_Click(
 			object sender, System.EventArgs e)
 		{
-			if (!realDialog.Visible) {
+			// A window that shows no picture (its file is gone) has nothing to fit.
+			if (!realDialog.Visible || realDialog.real.Image == null) {
 				return;
 			}
 			int dialogsize  = realDialog.ClientSize.Height;
@@ -489,11 +495,18 @@ namespace melbemex
 				return;
 			}
 			// The file is read again at print time and scaled to the margin bounds, ignoring the
-			// current zoom.
-			Image img = System.Drawing.Image.FromFile(curPictureName);
-			e.Graphics.DrawImage(img, e.MarginBounds);
+			// current zoom. A file that is gone or unreadable is reported and the page left blank.
+			try {
+				using (Image img = System.Drawing.Image.FromFile(curPictureName)) {
+					e.Graphics.DrawImage(img, e.MarginBounds);
+				}
+			}
+			catch (Exception ex) {
+				MessageBox.Show("例外 : " + ex.ToString() + "\r\n"  +
+					"メッセージ : " + ex.Message + "\r\n" +
+					"スタック トレース : " + ex.StackTrace, "例外");
+			}
 			e.HasMorePages = false;
-			img.Dispose();
 		}
 
 		#region Windows フォーム デザイナで生成されたコード 

@@ -31,9 +31,9 @@ namespace melbemex
 				real.Image = null;
 			}
 			
-			// Closing is turned into Hide so the owning form can reuse this window instead of
-			// recreating it.
-			e.Cancel = true;
+			// A user's close is turned into Hide so the owning form can reuse this window instead of
+			// recreating it; application exit and Windows shutdown close it.
+			e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.Hide();
 		}
 

@@ -1564,6 +1564,7 @@ namespace melbemex
                         rtb.SelectionStart = p1;
                         return p2;
                     }
+                    p3 = p3 + 1;
                }
             }
             // A row past the end puts the caret at the end of the text.

@@ -283,11 +283,11 @@ namespace melbemex {
 			contextMenuStrip_rtbox_ctrl();
 		}
 		/// <summary>
-		/// Closing is cancelled and the window is only hidden, so its tabs and text stay alive for
-		/// the next show.
+		/// A user's close is cancelled and the window is only hidden, so its tabs and text stay alive
+		/// for the next show. Application exit and Windows shutdown close it.
 		/// </summary>
 		private void Form3_FormClosing(object sender, FormClosingEventArgs e) {
-			e.Cancel = true;
+			e.Cancel = e.CloseReason == CloseReason.UserClosing;
 			this.Hide();
 		}
 		private void Form3_VisibleChanged(object sender, EventArgs e) {

@@ -52,12 +52,12 @@ namespace melbemex
         }
 
         /// <summary>
-        /// Closing is always cancelled and turned into a hide. This keeps the instance alive for
-        /// the next Show and clears both input boxes.
+        /// A user's close is cancelled and turned into a hide. This keeps the instance alive for
+        /// the next Show and clears both input boxes. Application exit and Windows shutdown close it.
         /// </summary>
         private void Form4_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             this.cancel();
         }
 

@@ -110,9 +110,9 @@ namespace melbemex
         //
         private void Form6_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            // Closing only hides the window. The instance and its static state are kept for the
-            // next time it is shown.
-            e.Cancel = true;
+            // A user's close only hides the window. The instance and its static state are kept for
+            // the next time it is shown. Application exit and Windows shutdown close it.
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;
             cancel();
         }
         ///////////////////////////////////////////////////////////////////////////////////////

@@ -18,7 +18,7 @@ namespace melbemex
 
         private void Form7_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true; cancel();
+            e.Cancel = e.CloseReason == CloseReason.UserClosing; cancel();
         }
 
         private void Form7_Load(object sender, EventArgs e)

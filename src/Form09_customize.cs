@@ -708,8 +708,6 @@ namespace melbemex
 			TextBox tB = (TextBox)sender;
 
 			string _str = chk_tB_str_int(tB.Text);
-			// This can still throw if chk_tB_str_int passes through a digit string too long for
-			// int.
 			int num = int.Parse(_str);
 			if(num > 10000)
 			{
@@ -739,7 +737,8 @@ namespace melbemex
 
 		/// <summary>
 		/// Returns the string unchanged when it is non-negative digits, and "0" when it is empty or
-		/// not numeric. The callers can then pass the result to int.Parse.
+		/// not numeric; a digit string too large for an int gives int.MaxValue. The callers can then
+		/// pass the result to int.Parse.
 		/// </summary>
 		private static string chk_tB_str_int(string str)
 		{
@@ -753,7 +752,13 @@ namespace melbemex
 				return "0";
 			}
 
-			if(int.Parse(str) < 0)
+			int num;
+			if(!int.TryParse(str, out num))
+			{
+				return int.MaxValue.ToString();
+			}
+
+			if(num < 0)
 			{
 				return "0";
 			}

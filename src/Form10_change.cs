@@ -133,9 +133,10 @@ namespace melbemex
 
 		private void Form10_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
-			// Closing is cancelled and the form only hidden, so this one instance and every choice
-			// on it survive until the next time it is shown.
-			e.Cancel = true;
+			// A user's close is cancelled and the form only hidden, so this one instance and every
+			// choice on it survive until the next time it is shown. Application exit and Windows
+			// shutdown close it.
+			e.Cancel = e.CloseReason == CloseReason.UserClosing;
 			this.Hide();
 		}
 

@@ -62,9 +62,9 @@ namespace melbemex
         /// </summary>
         private void Form11_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            // Closing only hides the dialog, so this one instance is reused and keeps its settings
-            // between openings.
-            e.Cancel = true;  // It's cancelling the closing process.
+            // A user's close only hides the dialog, so this one instance is reused and keeps its
+            // settings between openings. Application exit and Windows shutdown close it.
+            e.Cancel = e.CloseReason == CloseReason.UserClosing;  // It's cancelling the closing process.
             this.Hide();
         }
 

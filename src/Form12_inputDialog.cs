@@ -252,6 +252,7 @@ namespace melbemex
       void set_p3(string title, string msg, string ini_text)
       {
          p3_org_text = ini_text;
+         panel3_button = -1;
 
          p3_label.Text = msg;
          // Maximum is set before Minimum, and both before Value, so the value is checked against

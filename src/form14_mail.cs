@@ -140,9 +140,9 @@ namespace melbemex
 		}
 
 		void Form14_mail_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e){
-			// Closing only hides the form so its loaded messages and the static slot array survive
-			// until it is shown again.
-			e.Cancel = true;
+			// A user's close only hides the form so its loaded messages and the static slot array
+			// survive until it is shown again. Application exit and Windows shutdown close it.
+			e.Cancel = e.CloseReason == CloseReason.UserClosing;
 			cancel();
 		}
 		private void cancel(){
@@ -429,12 +429,16 @@ namespace melbemex
 		}
 		/// <summary>
 		/// Turns an RFC 822 date such as "Date: Tue, 3 Mar 2009 12:34:56 +0900" into "2009/03/03(火)
-		/// 12:34:56". It needs at least five space-separated fields, and unknown day or month names
+		/// 12:34:56". The weekday is optional, missing fields and unknown day or month names
 		/// become "".
 		/// </summary>
 		static string get_vmg_date(string vmg_date){
 			string[] sp ;
 			sp = vmg_date.Substring("Date:".Length).Trim().Split(' ');
+			List<string> fields = new List<string>(sp);
+			if( !sp[0].EndsWith(",") ){ fields.Insert(0,""); }		// 曜日なし
+			while( fields.Count < 5 ){ fields.Add(""); }
+			sp = fields.ToArray();
 			string dayofweek_j="";
 			switch(sp[0]){
 				case "Sun,": dayofweek_j="日";break;

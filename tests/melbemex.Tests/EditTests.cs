@@ -112,7 +112,8 @@ namespace melbemex.Tests
 			PictureBox main = field<PictureBox>(fv, "mainPictureBox");
 			Form02_fv_real real = field<Form02_fv_real>(fv, "realDialog");
 
-			TestUtil.call(fv, "set_folder", pictures(dir) + Path.DirectorySeparatorChar + "gone");
+			string pics = pictures(dir);
+			TestUtil.call(fv, "set_folder", pics + Path.DirectorySeparatorChar + "gone");
 			Assert.Equal(new[] { "a.jpg", "b.png", "c.jpg", "e.gif" }, list.Items.Cast<string>());
 			list.SelectedIndex = 0;
 			Assert.Equal(120, main.Image.Width);
@@ -147,6 +148,16 @@ namespace melbemex.Tests
 				TestUtil.call(fv, "pd_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(10, 10, 80, 80), new Rectangle(0, 0, 100, 100), null));
 				Assert.True(page.GetPixel(50, 50).R > 200 && page.GetPixel(50, 50).G < 50);
 				Assert.Equal(0, page.GetPixel(5, 5).A);
+
+				File.Delete(Path.Combine(pics, "b.png"));          // 一覧の後で消えたファイル: 全体画面は空、合わせる・印刷・クリアで落ちない
+				list.SelectedIndex = 1;
+				Assert.Null(real.real.Image);
+				TestUtil.click(fv, "zoom");
+				using (TestUtil.Dialogs d = new TestUtil.Dialogs())
+				{
+					TestUtil.call(fv, "pd_PrintPage", null, new PrintPageEventArgs(g, new Rectangle(10, 10, 80, 80), new Rectangle(0, 0, 100, 100), null));
+					Assert.Single(d.messages);
+				}
 			}
 
 			TestUtil.click(fv, "clr");
@@ -264,6 +275,7 @@ namespace melbemex.Tests
 			Assert.Equal(dir, TestUtil.call(fv, "real_folder", dir + sep + "gone" + sep + "deeper"));
 			string root = Path.GetPathRoot(dir);
 			Assert.Equal(root, TestUtil.call(fv, "real_folder", root + "gone" + sep + "x"));
+			Assert.Equal(Form01.get_drive_path(Environment.SystemDirectory) + sep, TestUtil.call(fv, "real_folder", "Z:" + sep + "gone"));   // 外したドライブ
 			fv.Dispose();
 		}
 	}

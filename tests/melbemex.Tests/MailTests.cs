@@ -151,8 +151,9 @@ namespace melbemex.Tests
 			Form01 form1;
 			Form14_mail f = start(dir, out form1);
 			drop(f, write(dir, "a.vmg", vmsg("taro@example.jp", "me@example.jp", "テスト", multipart("本文です\r\n2行目"))),
-				write(dir, "b.vmg", vmsg("a@example.jp", "me@example.jp", "一", jis_text("こんにちは")) + vmsg("b@example.jp", "me@example.jp", "三", sjis_text("四"))));
-			Assert.Equal(new[] { "2009/03/03(火) 12:34:56", "2009/03/03(火) 12:34:56", "2009/03/03(火) 12:34:56" }, column(f, 2));
+				write(dir, "b.vmg", vmsg("a@example.jp", "me@example.jp", "一", jis_text("こんにちは")).Replace("Tue, 3 Mar 2009 12:34:56 +0900", "3 Mar 2009 12:34:56") +
+					vmsg("b@example.jp", "me@example.jp", "三", sjis_text("四")).Replace("12:34:56 +0900", "")));      // 曜日なし、時刻なし
+			Assert.Equal(new[] { "2009/03/03(火) 12:34:56", "2009/03/03() 12:34:56", "2009/03/03(火) " }, column(f, 2));
 			Assert.Equal(new[] { "pic.jpg", "", "" }, column(f, 7).Select(s => s.Trim()));
 			PictureBox pB_photo = (PictureBox)TestUtil.get_field(f, "pB_photo");
 

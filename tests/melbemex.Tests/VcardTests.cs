@@ -139,6 +139,29 @@ namespace melbemex.Tests
 			Assert.Equal("secret", Form01.pw_set.password);
 		}
 
+		/// <summary>閉じるボタン (Close) では隠すだけ、アプリケーションの終了と Windows のシャットダウンでは閉じる</summary>
+		[Fact]
+		public void Windows_hide_on_a_users_close_and_give_way_to_exit_and_shutdown()
+		{
+			Form01 form1 = TestUtil.new_form1();
+			foreach (string m in new[] { "menu_form2", "menu_form2_fv", "menu_form3", "menu_form4", "menu_form6", "menu_form7", "menu_form10", "menu_form11", "menu_form14" })
+				TestUtil.call(form1, m + "_Click", null, EventArgs.Empty);
+			Form[] forms = { form1.form2, form1.form2_fv, (Form)TestUtil.get_field(form1.form2_fv, "realDialog"), Form01.form3, (Form)TestUtil.get_field(form1, "form4"),
+				Form01.form6, (Form)TestUtil.get_field(form1, "form7"), Form01.form10, (Form)TestUtil.get_field(form1, "form11"), (Form)TestUtil.get_field(form1, "form14") };
+			foreach (Form f in forms)
+			{
+				f.Show();
+				f.Close();
+				Assert.False(f.IsDisposed || f.Visible, f.Name);
+				foreach (CloseReason r in new[] { CloseReason.ApplicationExitCall, CloseReason.WindowsShutDown })
+				{
+					FormClosingEventArgs e = new FormClosingEventArgs(r, false);
+					TestUtil.call(f, "OnFormClosing", e);
+					Assert.False(e.Cancel, f.Name + " " + r);
+				}
+			}
+		}
+
 		[Fact]
 		public void Quoted_printable_round_trip()
 		{
