@@ -27,7 +27,7 @@ namespace melbemex {
 		private int link_line;
 		private string link_url = "";
 		public bool esc_key_on;
-		private bool chk_pos_changed_wark;
+		private bool chk_pos_changed_work;
 		private bool timer_working_form1_activated;
 
 		private static Point caret_pt;
@@ -591,14 +591,14 @@ namespace melbemex {
 			if (!is_tabPage_file(page)) {
 				return -1;
 			}
-			int cnt;
+			int tmp;
 			// The scan starts at 3 so the swap partner at i - 1 is never below 2, which keeps info
 			// and mark fixed at the front. The result is the new tab index of the moved page.
 			for (int i = 3; i < 6; i++) {
 				if (tab_order[i] == (int)page) {
-					cnt = tab_order[i - 1];
+					tmp = tab_order[i - 1];
 					tab_order[i - 1] = tab_order[i];
-					tab_order[i] = cnt;
+					tab_order[i] = tmp;
 					return i - 1;
 				}
 			}
@@ -609,16 +609,16 @@ namespace melbemex {
 			if (!is_tabPage_file(page)) {
 				return -1;
 			}
-			int cnt;
+			int tmp;
 			// The scan starts two below the first free slot so tab_order[i + 1] is always an
 			// occupied slot; the loop stops above index 1 so the info and mark tabs at indexes 0
 			// and 1 are never swapped. With files in slots 2, 3 and 4, end is at 5 and the scan
 			// covers 3 and 2.
 			for (int i = tab_order_null() - 2; i > 1; i--) {
 				if (tab_order[i] == (int)page) {
-					cnt = tab_order[i + 1];
+					tmp = tab_order[i + 1];
 					tab_order[i + 1] = tab_order[i];
-					tab_order[i] = cnt;
+					tab_order[i] = tmp;
 					return i + 1;
 				}
 			}

@@ -371,36 +371,36 @@ namespace melbemex
 			int pos2 = rtb_b.SelectionStart;
 			// In single-pane mode both panes take the caret of the active pane, so the visible
 			// pane opens where the user was.
-			int num = 0;
+			int pos_now = 0;
 			if (this.tabs[(int)tabPage].rtb_now != null)
 			{
-				num = this.tabs[(int)tabPage].rtb_now.SelectionStart;
+				pos_now = this.tabs[(int)tabPage].rtb_now.SelectionStart;
 			}
-			int num2 = 0;
+			int mode = 0;
 			if (sw == -1)
 			{
 				if (spc.Orientation == Orientation.Horizontal && spc.SplitterDistance == 0)
 				{
-					num2 = 1;
+					mode = 1;
 				}
 				else
 				{
-					num2 = ((spc.Orientation != Orientation.Horizontal) ? 0 : 2);
+					mode = ((spc.Orientation != Orientation.Horizontal) ? 0 : 2);
 				}
 			}
 			else
 			{
-				num2 = sw;
+				mode = sw;
 			}
-			if (num2 == 0)
+			if (mode == 0)
 			{
 				spc.Orientation = Orientation.Horizontal;
 				spc.SplitterDistance = 0;
-				this.rtb_location(rtb_a, num);
-				this.rtb_location(rtb_b, num);
+				this.rtb_location(rtb_a, pos_now);
+				this.rtb_location(rtb_b, pos_now);
 				rtb_b.Focus();
 			}
-			else if (num2 == 1)
+			else if (mode == 1)
 			{
 				spc.Orientation = Orientation.Horizontal;
 				// Splits at half the combined height. For example, panes of 300 and 100 put the
@@ -410,7 +410,7 @@ namespace melbemex
 				this.rtb_location(rtb_b, pos2);
 				rtb_a.Focus();
 			}
-			else if (num2 == 2)
+			else if (mode == 2)
 			{
 				spc.Orientation = Orientation.Vertical;
 				spc.SplitterDistance = (rtb_a.Width + rtb_b.Width) / 2;
@@ -454,21 +454,21 @@ namespace melbemex
 			{
 				return;
 			}
-			int num = 0;
+			int pos = 0;
 			if (this.tabs[(int)tabPage].rtb_now == this.tabs[(int)tabPage].rtb_a_.rtb)
 			{
-				num = this.tabs[(int)tabPage].rtb_a_.pos;
+				pos = this.tabs[(int)tabPage].rtb_a_.pos;
 			}
 			if (this.tabs[(int)tabPage].rtb_now == this.tabs[(int)tabPage].rtb_b_.rtb)
 			{
-				num = this.tabs[(int)tabPage].rtb_b_.pos;
+				pos = this.tabs[(int)tabPage].rtb_b_.pos;
 			}
 			this.tabs[(int)tabPage].rtb_now.Focus();
-			if (num < 0)
+			if (pos < 0)
 			{
-				num = 0;
+				pos = 0;
 			}
-			this.tabs[(int)tabPage].rtb_now.SelectionStart = num;
+			this.tabs[(int)tabPage].rtb_now.SelectionStart = pos;
 			this.tabs[(int)tabPage].rtb_now.SelectionLength = 0;
 			this.chk_pos_changed();
 			this.disp_status_text();
@@ -476,7 +476,7 @@ namespace melbemex
 			{
 				if (!this.findDlg.IsDisposed)
 				{
-					this.finf_str();
+					this.find_str();
 				}
 			}
 		}
@@ -497,21 +497,21 @@ namespace melbemex
 			{
 				return;
 			}
-			int num = 1;
+			int row = 1;
 			if (this.tabs[(int)tabPage].rtb_now == this.tabs[(int)tabPage].rtb_a_.rtb)
 			{
-				num = this.tabs[(int)tabPage].rtb_a_.row;
+				row = this.tabs[(int)tabPage].rtb_a_.row;
 			}
 			if (this.tabs[(int)tabPage].rtb_now == this.tabs[(int)tabPage].rtb_b_.rtb)
 			{
-				num = this.tabs[(int)tabPage].rtb_b_.row;
+				row = this.tabs[(int)tabPage].rtb_b_.row;
 			}
 			if (rtb_now.SelectedText != "")
 			{
 				form1.files_open(rtb_now.SelectedText);
 				return;
 			}
-			string line = this.get_line(rtb_now, num);
+			string line = this.get_line(rtb_now, row);
 			if (File.Exists(line))
 			{
 				string[] args = new string[]
@@ -538,16 +538,16 @@ namespace melbemex
 			{
 				return;
 			}
-			int num = 1;
+			int row = 1;
 			if (this.tabs[(int)tabPage].rtb_now == this.tabs[(int)tabPage].rtb_a_.rtb)
 			{
-				num = this.tabs[(int)tabPage].rtb_a_.row;
+				row = this.tabs[(int)tabPage].rtb_a_.row;
 			}
 			if (this.tabs[(int)tabPage].rtb_now == this.tabs[(int)tabPage].rtb_b_.rtb)
 			{
-				num = this.tabs[(int)tabPage].rtb_b_.row;
+				row = this.tabs[(int)tabPage].rtb_b_.row;
 			}
-			string line = this.get_line(rtb_now, num);
+			string line = this.get_line(rtb_now, row);
 			if (File.Exists(line))
 			{
 				if (MessageBox.Show(line + "\nエクスプローラーで表示しますか？", "確認", MessageBoxButtons.YesNo) == DialogResult.No)
@@ -622,27 +622,27 @@ namespace melbemex
 
 		private void chg_dbclkem(int mode)
 		{
-			bool flag = Form01.form3i_set.double_click_jmp_err_msg;
+			bool sw = Form01.form3i_set.double_click_jmp_err_msg;
 			if (mode == 1)
 			{
-				flag = !flag;
-				Form01.form3i_set.double_click_jmp_err_msg = flag;
+				sw = !sw;
+				Form01.form3i_set.double_click_jmp_err_msg = sw;
 			}
 			// The menu caption shows the current state followed by the state a click switches to.
-			string text = flag ? "[する]→[しない]" : "[しない]→[する]";
+			string text = sw ? "[する]→[しない]" : "[しない]→[する]";
 			this.ToolStripMenuItem_jamp2.Text = "ダブルクリック時エラーメッセージ表示を " + text;
 		}
 
 		private void chg_dbclk_file(int mode)
 		{
-			bool flag = Form01.form3i_set.double_click_jmp_file;
+			bool sw = Form01.form3i_set.double_click_jmp_file;
 			if (mode == 1)
 			{
-				flag = !flag;
-				Form01.form3i_set.double_click_jmp_file = flag;
+				sw = !sw;
+				Form01.form3i_set.double_click_jmp_file = sw;
 				this.set_toolTip_str();
 			}
-			string text = flag ? "[する]→[しない]" : "[しない]→[する]";
+			string text = sw ? "[する]→[しない]" : "[しない]→[する]";
 			this.ToolStripMenuItem_jamp3.Text = "[ファイル]でのダブルクリック時メモリーNo.にジャンプ " + text;
 		}
 
@@ -725,10 +725,10 @@ namespace melbemex
 				return;
 			}
 			Form03.tab_Page_no tabPage = this.get_tabPage();
-			bool flag = true;
-			flag = (this.tabControl2.SelectedTab != null);
-			this.toolStripMenuItem_tab_new.Enabled = flag;
-			this.toolStripMenuItem_rtbox_tab_new2.Enabled = flag;
+			bool enable = true;
+			enable = (this.tabControl2.SelectedTab != null);
+			this.toolStripMenuItem_tab_new.Enabled = enable;
+			this.toolStripMenuItem_rtbox_tab_new2.Enabled = enable;
 			int num;
 			if (!this.is_tabPage_info_mark(tabPage) && !this.is_tabPage_file(tabPage))
 			{
@@ -738,21 +738,21 @@ namespace melbemex
 			{
 				num = 1;
 			}
-			flag = (num != 0);
-			this.toolStripMenuItem_edit_2window.Enabled = flag;
-			this.toolStripMenuItem_edit_2window.DropDown.Enabled = flag;
-			this.toolStripMenuItem_rtbox_2window.Enabled = flag;
-			this.toolStripMenuItem_rtbox_2window.DropDown.Enabled = flag;
-			flag = this.is_tabPage_file(tabPage);
-			this.toolStripMenuItem_file_new.Enabled = flag;
-			this.toolStripMenuItem_file_new.DropDown.Enabled = flag;
-			this.toolStripMenuItem_file_close.Enabled = flag;
-			this.toolStripMenuItem_file_OverWrite.Enabled = flag;
-			this.toolStripMenuItem_file_OverWrite_nobak.Enabled = flag;
-			this.toolStripMenuItem_rtbox_file_new.Enabled = flag;
-			this.toolStripMenuItem_rtbox_file_close.Enabled = flag;
-			this.toolStripMenuItem_rtbox_file_OverWrite.Enabled = flag;
-			this.toolStripMenuItem_rtbox_file_OverWrite_nobak.Enabled = flag;
+			enable = (num != 0);
+			this.toolStripMenuItem_edit_2window.Enabled = enable;
+			this.toolStripMenuItem_edit_2window.DropDown.Enabled = enable;
+			this.toolStripMenuItem_rtbox_2window.Enabled = enable;
+			this.toolStripMenuItem_rtbox_2window.DropDown.Enabled = enable;
+			enable = this.is_tabPage_file(tabPage);
+			this.toolStripMenuItem_file_new.Enabled = enable;
+			this.toolStripMenuItem_file_new.DropDown.Enabled = enable;
+			this.toolStripMenuItem_file_close.Enabled = enable;
+			this.toolStripMenuItem_file_OverWrite.Enabled = enable;
+			this.toolStripMenuItem_file_OverWrite_nobak.Enabled = enable;
+			this.toolStripMenuItem_rtbox_file_new.Enabled = enable;
+			this.toolStripMenuItem_rtbox_file_close.Enabled = enable;
+			this.toolStripMenuItem_rtbox_file_OverWrite.Enabled = enable;
+			this.toolStripMenuItem_rtbox_file_OverWrite_nobak.Enabled = enable;
 			// With no file tab displayed, "new" stays enabled so a file tab can still be created.
 			if (!this.tabs[2].display && !this.tabs[3].display && !this.tabs[4].display && !this.tabs[5].display)
 			{
@@ -773,13 +773,13 @@ namespace melbemex
 					this.toolStripMenuItem_rtbox_file_OverWrite_nobak.Enabled = false;
 				}
 			}
-			flag = (richTextBox.Text != "");
-			this.toolStripMenuItem_file_name.Enabled = flag;
-			this.toolStripMenuItem_file_name.DropDown.Enabled = flag;
-			this.toolStripMenuItem_page.Enabled = flag;
-			this.toolStripMenuItem_print.Enabled = flag;
-			this.ToolStripMenuItem_jamp1.Enabled = flag;
-			this.toolStripMenuItem_edit_clr.Enabled = flag;
+			enable = (richTextBox.Text != "");
+			this.toolStripMenuItem_file_name.Enabled = enable;
+			this.toolStripMenuItem_file_name.DropDown.Enabled = enable;
+			this.toolStripMenuItem_page.Enabled = enable;
+			this.toolStripMenuItem_print.Enabled = enable;
+			this.ToolStripMenuItem_jamp1.Enabled = enable;
+			this.toolStripMenuItem_edit_clr.Enabled = enable;
 			if (this.is_tabPage_file(tabPage))
 			{
 				bool enabled = this.tabs[(int)tabPage].org_rtb_text != this.tabs[(int)tabPage].new_rtb_text;
@@ -789,11 +789,11 @@ namespace melbemex
 			{
 				this.toolStripMenuItem_edit_restart.Enabled = false;
 			}
-			this.toolStripMenuItem_rtbox_Han.Enabled = flag;
-			this.toolStripMenuItem_rtbox_Zen.Enabled = flag;
-			this.toolStripMenuItem_rtbox_clr.Enabled = flag;
-			this.toolStripMenuItem_rtbox_jmp.Enabled = flag;
-			this.toolStripMenuItem_rtbox_explorer.Enabled = flag;
+			this.toolStripMenuItem_rtbox_Han.Enabled = enable;
+			this.toolStripMenuItem_rtbox_Zen.Enabled = enable;
+			this.toolStripMenuItem_rtbox_clr.Enabled = enable;
+			this.toolStripMenuItem_rtbox_jmp.Enabled = enable;
+			this.toolStripMenuItem_rtbox_explorer.Enabled = enable;
 			this.toolStripMenuItem_toolTip_on.Visible = !this.toolTip1.Active;
 			this.toolStripMenuItem_toolTip_off.Visible = this.toolTip1.Active;
 			this.toolStripMenuItem_underline2_on.Visible = !this.underline;
@@ -981,10 +981,10 @@ namespace melbemex
 
 		private void toolStripMenuItem_edit_find_Click(object sender, EventArgs e)
 		{
-			this.finf_str();
+			this.find_str();
 		}
 
-		private void finf_str()
+		private void find_str()
 		{
 			RichTextBox richTextBox = this.get_richTextBox();
 			if (richTextBox == null)
@@ -1219,13 +1219,13 @@ namespace melbemex
 			}
 			base.StartPosition = FormStartPosition.Manual;
 			base.DesktopBounds = new Rectangle(Form01.form3b_set.x, Form01.form3b_set.y, Form01.form3b_set.width, Form01.form3b_set.height);
-			int num = Screen.PrimaryScreen.Bounds.Width;
-			int num2 = Screen.PrimaryScreen.Bounds.Height;
-			num -= 50;
-			num2 -= 50;
+			int x_max = Screen.PrimaryScreen.Bounds.Width;
+			int y_max = Screen.PrimaryScreen.Bounds.Height;
+			x_max -= 50;
+			y_max -= 50;
 			// When the big layout would start off screen, or within 50 pixels of the right or
 			// bottom edge of the primary screen, it reuses the small window's position.
-			if (base.Location.X >= num || base.Location.Y >= num2 || base.Location.X < 0 || base.Location.Y < 0)
+			if (base.Location.X >= x_max || base.Location.Y >= y_max || base.Location.X < 0 || base.Location.Y < 0)
 			{
 				base.DesktopBounds = new Rectangle(Form01.form3_set.x, Form01.form3_set.y, Form01.form3b_set.width, Form01.form3b_set.height);
 			}

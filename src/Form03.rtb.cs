@@ -86,11 +86,11 @@ namespace melbemex
             RichTextBox rtb = get_richTextBox();
             if (rtb == null) return;
 
-            string pos = (rtb.GetLineFromCharIndex(rtb.SelectionStart) + 1).ToString();
-            int num = 0;
-            if (Int32.TryParse(pos.Trim(), out num))
+            string stxt = (rtb.GetLineFromCharIndex(rtb.SelectionStart) + 1).ToString();
+            int setn = 0;
+            if (Int32.TryParse(stxt.Trim(), out setn))
             {
-                add_jumpline(pos);
+                add_jumpline(stxt);
             }
         }
 
@@ -364,9 +364,8 @@ namespace melbemex
             RichTextBox rtb = get_richTextBox();
             if (rtb == null) return;
 
-            // This holds a character offset, not a line number. The caret is put back at this
-            // offset after the text is reassigned below.
-            int line_no = rtb.SelectionStart;
+            // The caret offset is put back after the text is reassigned below.
+            int pos = rtb.SelectionStart;
             string text = rtb.Text;
 
             //送られてきたフォント情報を加工して usercontrol に反映させる
@@ -401,7 +400,7 @@ namespace melbemex
             // Assigning the text back makes the box lay out again with the new font.
             // SelectionStart is restored afterwards, because the assignment moves the caret.
             rtb.Text = text;
-            rtb.SelectionStart = line_no;
+            rtb.SelectionStart = pos;
             rtb_center(rtb);
 
             Application.DoEvents();
@@ -662,26 +661,26 @@ namespace melbemex
             }
 
             string ins2 = (ins_key) ? "挿入" : "上書";
-            string chg = underline ? "U" : "";
+            string ul = underline ? "U" : "";
 
             // 挿入モードと行、列を表示する
-            string text = ins2 + chg + "  " + row.ToString() + "行 " + col.ToString() + "列  タブ幅" + chg_tab(0).ToString();
+            string text = ins2 + ul + "  " + row.ToString() + "行 " + col.ToString() + "列  タブ幅" + chg_tab(0).ToString();
 
             // ファイル名
             if (is_tabPage_file(page) == true)
             {
                 var s = tabs[(int)page].OpenFilePath;
-                var s1 = s.Trim();
-                var s2 = Path.GetFileName(s1);
+                var path = s.Trim();
+                var fname = Path.GetFileName(path);
 
                 // A tab with no path shows the placeholder name both on the tab and in the status
                 // bar.
-                if (s2 == "") s2 = s1 = "新規ﾌｧｲﾙ";
-                var s3 = (is_file_text_changed(page)) ? "*" : "";
+                if (fname == "") fname = path = "新規ﾌｧｲﾙ";
+                var star = (is_file_text_changed(page)) ? "*" : "";
 
-                tabControl1.SelectedTab.Text = s3 + s2;
+                tabControl1.SelectedTab.Text = star + fname;
 
-                toolStripStatusLabel1.Text = text + "  [" + s3 + s1 + "]" + rtb_ab;
+                toolStripStatusLabel1.Text = text + "  [" + star + path + "]" + rtb_ab;
             }
             else
             {
@@ -804,7 +803,7 @@ namespace melbemex
 
             if (findDlg != null && !findDlg.IsDisposed)
             {
-                finf_str();
+                find_str();
             }
             do_caret();
 
@@ -863,7 +862,7 @@ namespace melbemex
         /// <summary>
         /// スクロール位置を戻す　//スクロール_ジャンプ
         /// </summary>
-        private void lode_scroll_pos()
+        private void load_scroll_pos()
         {
             scroll_pos_job = false;
             Form03.tab_Page_no page = get_tabPage();
@@ -1071,11 +1070,11 @@ namespace melbemex
             Form03.tab_Page_no page = get_tabPage();
 
             // 2回来てしまう。
-            if (chk_pos_changed_wark)
+            if (chk_pos_changed_work)
             {
                 return;
             }
-            chk_pos_changed_wark = true;
+            chk_pos_changed_work = true;
 
             int pos = 0;
             int row = 1;
@@ -1094,7 +1093,7 @@ namespace melbemex
                 tabs[(int)page].rtb_b_.row = row;
                 tabs[(int)page].rtb_b_.col = col;
             }
-            chk_pos_changed_wark = false;
+            chk_pos_changed_work = false;
         }
 
         private void keybord_ins_down()
@@ -1170,7 +1169,7 @@ namespace melbemex
                     break;
 
                 case timer_cmd.form1_activated:
-                    lode_scroll_pos();
+                    load_scroll_pos();
                     timer_working_form1_activated = false;
                     break;
 
@@ -1178,7 +1177,7 @@ namespace melbemex
                     // [リッチテキストボックス]フォーカスがほかから入ってきた→スクロール位置を戻す
                     if (timer_working_form1_activated == false)   // 同じように動かないようにとりあえず タイマーを動かない
                     {
-                        lode_scroll_pos();
+                        load_scroll_pos();
                         set_Focus_rtb();
                     }
                     break;
@@ -1366,8 +1365,8 @@ namespace melbemex
                 return;
             }
 
-            var s2 = "";
-            var caret_pt = get_caret_size(rtb, ref s2);
+            var info = "";
+            var caret_pt = get_caret_size(rtb, ref info);
 
             // A window has one system caret. The old caret is destroyed before a block caret the
             // size of the character under the cursor is created.
@@ -1444,11 +1443,11 @@ namespace melbemex
         /// <param name="RichTextBoxCtrl"></param>
         private void NoRichTextChange(RichTextBox RichTextBoxCtrl)
         {
-            uint myVal = SendMessage(RichTextBoxCtrl.Handle, EM_GETLANGOPTIONS, 0, 0);
+            uint lang = SendMessage(RichTextBoxCtrl.Handle, EM_GETLANGOPTIONS, 0, 0);
             // This clears bit 0x0080 in the language options, which the summary above names as the
             // colorizing to remove.
-            myVal &= ~(0x0080u);
-            SendMessage(RichTextBoxCtrl.Handle, EM_SETLANGOPTIONS, 0, myVal);
+            lang &= ~(0x0080u);
+            SendMessage(RichTextBoxCtrl.Handle, EM_SETLANGOPTIONS, 0, lang);
         }
 
         /// <summary>

@@ -228,10 +228,10 @@ namespace melbemex
             string ret_text = "";
             // Split on '\n' alone leaves any '\r' at the end of each piece, so it is carried
             // through the line conversion unchanged and counts toward the column width.
-            string[] ary = text.Split('\n');
-            for (int i = 0; i <= ary.GetUpperBound(0); i++)
+            string[] lines = text.Split('\n');
+            for (int i = 0; i <= lines.GetUpperBound(0); i++)
             {
-                ret_text += cnv_text_line_tabsp(ary[i], dir) + "\n";
+                ret_text += cnv_text_line_tabsp(lines[i], dir) + "\n";
             }
             // Every piece gets a '\n' appended, including the last, so without this trim a text
             // that did not end in a newline would gain one. TrimEnd removes all trailing '\n', not
@@ -240,7 +240,7 @@ namespace melbemex
             {
                 ret_text = ret_text.TrimEnd('\n');
             }
-            ary = null;
+            lines = null;
             GC.Collect();
             return ret_text;
         }
@@ -324,12 +324,12 @@ namespace melbemex
             {
                 split_synchro_text();
             }
-            set_forcus_b();
+            set_focus_b();
         }
         /// <summary>
         /// 強制的にフォーカスを設定する
         /// </summary>
-        private void set_forcus_b()
+        private void set_focus_b()
         {
             tab_Page_no indexSel = get_tabPage();
             if (indexSel == tab_Page_no.end) { return; }
@@ -357,13 +357,13 @@ namespace melbemex
             tab_Page_no indexSel = get_tabPage();
             SplitContainer spc = get_splitContainer();
             //以前の位置
-            int tab_spc_don = tabs[(int)indexSel].spd_now;
+            int spc_spd_old = tabs[(int)indexSel].spd_now;
             //今の位置
             int spc_spd = spc.SplitterDistance;
             tabs[(int)indexSel].spd_now = spc_spd;
             // The text is copied again only when the split passes through zero, meaning one view
             // was hidden before or is hidden now.
-            if (spc_spd == 0 || tab_spc_don == 0)
+            if (spc_spd == 0 || spc_spd_old == 0)
             {
                 synchro_text();
             }
@@ -397,17 +397,17 @@ namespace melbemex
             rtb2.SelectionStart = charindex;
         }
 
-        private void copy_rtb(RichTextBox dist_rtb, string src_txt)
+        private void copy_rtb(RichTextBox dest_rtb, string src_txt)
         {
             // _change_ab_text is false while Text is replaced here and true again afterwards.
             _change_ab_text = false;
-            if (dist_rtb.Text != src_txt)
+            if (dest_rtb.Text != src_txt)
             {
                 int line_top = (int)SendMessage(
-                    dist_rtb.Handle, EM_GETFIRSTVISIBLELINE,
+                    dest_rtb.Handle, EM_GETFIRSTVISIBLELINE,
                     0, 0);
-                dist_rtb.Text = src_txt;
-                set_scroll(dist_rtb, line_top);
+                dest_rtb.Text = src_txt;
+                set_scroll(dest_rtb, line_top);
             }
             _change_ab_text = true;
         }
@@ -495,11 +495,11 @@ namespace melbemex
             EventArgs e)
         {
             tab_Page_no indexSel = get_tabPage();
-            int idex = 0;
+            int pos = 0;
             int lineno = 1;
             int col = 1;
             //行・列数を取得する処理
-            get_row(tabs[(int)indexSel].rtb_now, ref idex, ref lineno, ref col);
+            get_row(tabs[(int)indexSel].rtb_now, ref pos, ref lineno, ref col);
             // lineno is produced by the code's own int, so the parse after it cannot fail. It only
             // sends the value through the same normalisation path as line_go.
             string stxt = lineno.ToString();
