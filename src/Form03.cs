@@ -750,7 +750,7 @@ namespace melbemex {
 				// Duplicate-open checking is skipped in safe mode, so every dropped path is passed
 				// on there.
 				if (!Form01.safe_mode) {
-					if ((this.is_opened(file))) {
+					if (this.is_opened(file)) {
 						System.Windows.Forms.MessageBox.Show(file + " は既に開かれています。");
 						continue;
 					}

@@ -34,58 +34,25 @@ namespace melbemex
 			string text = "";
 			if (this.is_file_text_changed(Form03.tab_Page_no.tabPage_file1))
 			{
-				text = string.Concat(new string[]
-				{
-					text,
-					"[",
-					this.tabPage_file1.Text,
-					"]"
-				});
+				text += "[" + this.tabPage_file1.Text + "]";
 			}
 			if (this.is_file_text_changed(Form03.tab_Page_no.tabPage_file2))
 			{
-				text = string.Concat(new string[]
-				{
-					text,
-					"[",
-					this.tabPage_file2.Text,
-					"]"
-				});
+				text += "[" + this.tabPage_file2.Text + "]";
 			}
 			if (this.is_file_text_changed(Form03.tab_Page_no.tabPage_file3))
 			{
-				text = string.Concat(new string[]
-				{
-					text,
-					"[",
-					this.tabPage_file3.Text,
-					"]"
-				});
+				text += "[" + this.tabPage_file3.Text + "]";
 			}
 			if (this.is_file_text_changed(Form03.tab_Page_no.tabPage_file4))
 			{
-				text = string.Concat(new string[]
-				{
-					text,
-					"[",
-					this.tabPage_file4.Text,
-					"]"
-				});
+				text += "[" + this.tabPage_file4.Text + "]";
 			}
 			if (text == "")
 			{
 				return true;
 			}
-			DialogResult dialogResult = MessageBox.Show(text + "のテキストに変更がありましたが、破棄していいですか？", "確認", MessageBoxButtons.YesNo);
-			if (dialogResult == DialogResult.Yes)
-			{
-				return true;
-			}
-			if (dialogResult != DialogResult.No)
-			{
-				return false;
-			}
-			return false;
+			return MessageBox.Show(text + "のテキストに変更がありましたが、破棄していいですか？", "確認", MessageBoxButtons.YesNo) == DialogResult.Yes;
 		}
 
 		/// <summary>
@@ -94,16 +61,7 @@ namespace melbemex
 		/// </summary>
 		private bool is_text_garbage(Form03.tab_Page_no page)
 		{
-			DialogResult dialogResult = MessageBox.Show(this.tabs[(int)page].OpenFilePath + "\nテキストに変更がありましたが、破棄していいですか？", "確認", MessageBoxButtons.YesNo);
-			if (dialogResult == DialogResult.Yes)
-			{
-				return true;
-			}
-			if (dialogResult != DialogResult.No)
-			{
-				return true;
-			}
-			return false;
+			return MessageBox.Show(this.tabs[(int)page].OpenFilePath + "\nテキストに変更がありましたが、破棄していいですか？", "確認", MessageBoxButtons.YesNo) != DialogResult.No;
 		}
 
 		/// <summary>
@@ -283,7 +241,7 @@ namespace melbemex
 			// The format follows the extension: a path ending in ".aes" (any case) is written with
 			// mode 1, any other path with mode 0. back is passed through unchanged; the menu
 			// handlers use 1 for the normal overwrite and 0 for the no-backup one.
-			int sw = (!openFilePath.ToLower().EndsWith(".aes")) ? 0 : 1;
+			int sw = openFilePath.ToLower().EndsWith(".aes") ? 1 : 0;
 			this.file_out(sw, openFilePath, back);
 		}
 
@@ -385,7 +343,7 @@ namespace melbemex
 				}
 				else
 				{
-					mode = ((spc.Orientation != Orientation.Horizontal) ? 0 : 2);
+					mode = (spc.Orientation == Orientation.Horizontal) ? 2 : 0;
 				}
 			}
 			else
@@ -577,8 +535,7 @@ namespace melbemex
 
 		private void richTextBox1_MouseClick(object sender, MouseEventArgs e)
 		{
-			RichTextBox rtb;
-			rtb = ((RichTextBox)sender);
+			RichTextBox rtb = (RichTextBox)sender;
 			this.move_underline(rtb);
 		}
 
@@ -588,9 +545,7 @@ namespace melbemex
 		/// </summary>
 		private void richTextBox1_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			RichTextBox rtb;
-			rtb = ((RichTextBox)sender);
-			bool sw;
+			RichTextBox rtb = (RichTextBox)sender;
 			if (!Form01.form3i_set.double_click_jmp_file)
 			{
 				Form03.tab_Page_no tabPage = this.get_tabPage();
@@ -603,8 +558,7 @@ namespace melbemex
 					return;
 				}
 			}
-			sw = Form01.form3i_set.double_click_jmp_err_msg;
-			this.mem_jamp(rtb, sw);
+			this.mem_jamp(rtb, Form01.form3i_set.double_click_jmp_err_msg);
 		}
 
 		/// <summary>
@@ -694,7 +648,6 @@ namespace melbemex
 			{
 				return;
 			}
-			this.get_tabPage();
 			this.ToolStripMenuItem_jamp1.Enabled = (richTextBox.Text != "");
 		}
 
@@ -725,20 +678,10 @@ namespace melbemex
 				return;
 			}
 			Form03.tab_Page_no tabPage = this.get_tabPage();
-			bool enable = true;
-			enable = (this.tabControl2.SelectedTab != null);
+			bool enable = this.tabControl2.SelectedTab != null;
 			this.toolStripMenuItem_tab_new.Enabled = enable;
 			this.toolStripMenuItem_rtbox_tab_new2.Enabled = enable;
-			int num;
-			if (!this.is_tabPage_info_mark(tabPage) && !this.is_tabPage_file(tabPage))
-			{
-				num = 0;
-			}
-			else
-			{
-				num = 1;
-			}
-			enable = (num != 0);
+			enable = this.is_tabPage_info_mark(tabPage) || this.is_tabPage_file(tabPage);
 			this.toolStripMenuItem_edit_2window.Enabled = enable;
 			this.toolStripMenuItem_edit_2window.DropDown.Enabled = enable;
 			this.toolStripMenuItem_rtbox_2window.Enabled = enable;
@@ -782,8 +725,7 @@ namespace melbemex
 			this.toolStripMenuItem_edit_clr.Enabled = enable;
 			if (this.is_tabPage_file(tabPage))
 			{
-				bool enabled = this.tabs[(int)tabPage].org_rtb_text != this.tabs[(int)tabPage].new_rtb_text;
-				this.toolStripMenuItem_edit_restart.Enabled = enabled;
+				this.toolStripMenuItem_edit_restart.Enabled = this.tabs[(int)tabPage].org_rtb_text != this.tabs[(int)tabPage].new_rtb_text;
 			}
 			else
 			{
@@ -1049,8 +991,7 @@ namespace melbemex
 			{
 				return;
 			}
-			DialogResult dialogResult = MessageBox.Show("テキストを編集開始時に戻していいですか？", "確認", MessageBoxButtons.YesNo);
-			if (dialogResult == DialogResult.No)
+			if (MessageBox.Show("テキストを編集開始時に戻していいですか？", "確認", MessageBoxButtons.YesNo) == DialogResult.No)
 			{
 				return;
 			}

@@ -432,7 +432,7 @@ namespace melbemex
             // 表示の切り替え
             var disp_word = (mode == 1 ? chg : old);
             toolStripMenuItem_format_tab.Text = "タブ幅の文字数を " + disp_word.ToString();
-            return (int)Form01.form3i_set.tab;
+            return Form01.form3i_set.tab;
         }
 
         /// <summary>
@@ -669,8 +669,7 @@ namespace melbemex
             // ファイル名
             if (is_tabPage_file(page) == true)
             {
-                var s = tabs[(int)page].OpenFilePath;
-                var path = s.Trim();
+                var path = tabs[(int)page].OpenFilePath.Trim();
                 var fname = Path.GetFileName(path);
 
                 // A tab with no path shows the placeholder name both on the tab and in the status
@@ -1012,7 +1011,7 @@ namespace melbemex
 
                 case "D0, Control":
                     // Ctrl+0 resets the zoom to 100%.
-                    zoom_rtb((float)1.0);
+                    zoom_rtb(1f);
                     break;
 
                 case "U, Control":
