@@ -412,7 +412,7 @@ namespace melbemex {
 		/// </summary>
 		private int get_tabpage_max1() {
 			int page = -1;
-			for (int i = 0; i < 6; i++) {
+			for (int i = 0; i < (int)tab_Page_no.end; i++) {
 				if (tabs[i].display) {
 					page++;
 				}
@@ -594,7 +594,7 @@ namespace melbemex {
 			int tmp;
 			// The scan starts at 3 so the swap partner at i - 1 is never below 2, which keeps info
 			// and mark fixed at the front. The result is the new tab index of the moved page.
-			for (int i = 3; i < 6; i++) {
+			for (int i = 3; i < (int)tab_Page_no.end; i++) {
 				if (tab_order[i] == (int)page) {
 					tmp = tab_order[i - 1];
 					tab_order[i - 1] = tab_order[i];
@@ -625,7 +625,7 @@ namespace melbemex {
 			return -1;
 		}
 		private int tab_order_null() {
-			for (int i = 0; i <= 6; i++) {
+			for (int i = 0; i <= (int)tab_Page_no.end; i++) {
 				if (tab_order[i] == (int)tab_Page_no.end) {
 					return i;
 				}
@@ -637,7 +637,7 @@ namespace melbemex {
 		private void del_tab_order(tab_Page_no page) {
 			int[] tab;
 			int cnt;
-			for (int i = 0; i < 6; i++) {
+			for (int i = 0; i < (int)tab_Page_no.end; i++) {
 				if (tab_order[i] == (int)page) {
 					tab_order[i] = (int)tab_Page_no.end;
 					break;
@@ -645,12 +645,12 @@ namespace melbemex {
 			}
 			// The compacted copy is prefilled with end so the slots left after the surviving pages
 			// stay free for add_tab_order.
-			tab = new int[7];
-			for (int i = 0; i <= 6; i++) {
+			tab = new int[(int)tab_Page_no.end + 1];
+			for (int i = 0; i <= (int)tab_Page_no.end; i++) {
 				tab[i] = (int)tab_Page_no.end;
 			}
 			cnt = 0;
-			for (int i = 0; i < 6; i++) {
+			for (int i = 0; i < (int)tab_Page_no.end; i++) {
 				if (tab_order[i] != (int)tab_Page_no.end) {
 					tab[cnt] = tab_order[i];
 					cnt++;
@@ -658,12 +658,12 @@ namespace melbemex {
 			}
 			// Only slots 0 to 5 are copied back; slot 6 is never touched here and keeps its value
 			// from construction.
-			for (int i = 0; i < 6; i++) {
+			for (int i = 0; i < (int)tab_Page_no.end; i++) {
 				tab_order[i] = tab[i];
 			}
 		}
 		private void add_tab_order(tab_Page_no page) {
-			for (int i = 0; i < 6; i++) {
+			for (int i = 0; i < (int)tab_Page_no.end; i++) {
 				if (tab_order[i] == (int)tab_Page_no.end) {
 					tab_order[i] = (int)page;
 					break;
@@ -673,13 +673,13 @@ namespace melbemex {
 		private void refresh_tab_order() {
 			// Every page from index 2 up is first parked in tabControl2, walking backwards so
 			// removing a page does not shift those still to be moved.
-			for (int i = tabControl1.TabCount - 1; i >= 2; i--) {
+			for (int i = tabControl1.TabCount - 1; i >= (int)tab_Page_no.tabPage_file1; i--) {
 				tabControl1.SelectedIndex = i;
 				tabControl2.TabPages.Add(tabControl1.SelectedTab);
 			}
 			// Pages are then brought back in tab_order sequence, and the first end slot ends the
 			// list.
-			for (int i = 2; i < 6; i++) {
+			for (int i = (int)tab_Page_no.tabPage_file1; i < (int)tab_Page_no.end; i++) {
 				if (tab_order[i] == (int)tab_Page_no.end) {
 					break;
 				}

@@ -14,7 +14,7 @@ namespace melbemex
 		{
 			// Indices 2..5 are the four file tabs; 0 and 1 hold info and mark, so they are never
 			// matched here.
-			for (int i = 2; i < 6; i++)
+			for (int i = (int)Form03.tab_Page_no.tabPage_file1; i < (int)Form03.tab_Page_no.end; i++)
 			{
 				if (this.tabs[i].OpenFilePath == fname)
 				{
@@ -76,11 +76,11 @@ namespace melbemex
 			{
 				return tabPage;
 			}
-			for (int i = 2; i < 6; i++)
+			for (int i = (int)Form03.tab_Page_no.tabPage_file1; i < (int)Form03.tab_Page_no.end; i++)
 			{
 				int val = this.tab_order[i];
-				// A tab_order entry of 6 marks an empty slot and is skipped.
-				if (val != 6)
+				// An end entry marks an empty slot and is skipped.
+				if (val != (int)Form03.tab_Page_no.end)
 				{
 					if (this.is_page_ok((Form03.tab_Page_no)val))
 					{
@@ -697,7 +697,7 @@ namespace melbemex
 			this.toolStripMenuItem_rtbox_file_OverWrite.Enabled = enable;
 			this.toolStripMenuItem_rtbox_file_OverWrite_nobak.Enabled = enable;
 			// With no file tab displayed, "new" stays enabled so a file tab can still be created.
-			if (!this.tabs[2].display && !this.tabs[3].display && !this.tabs[4].display && !this.tabs[5].display)
+			if (!this.tabs[(int)Form03.tab_Page_no.tabPage_file1].display && !this.tabs[(int)Form03.tab_Page_no.tabPage_file2].display && !this.tabs[(int)Form03.tab_Page_no.tabPage_file3].display && !this.tabs[(int)Form03.tab_Page_no.tabPage_file4].display)
 			{
 				this.toolStripMenuItem_file_new.Enabled = true;
 				this.toolStripMenuItem_file_new.DropDown.Enabled = true;

@@ -1221,12 +1221,12 @@ namespace melbemex
         private void set_all_ins_key(bool sw)
         {
             // This assumes tabs holds at least six entries, with indices 0 through 5.
-            tabs[(int)0].ins_key = sw;
-            tabs[(int)1].ins_key = sw;
-            tabs[(int)2].ins_key = sw;
-            tabs[(int)3].ins_key = sw;
-            tabs[(int)4].ins_key = sw;
-            tabs[(int)5].ins_key = sw;
+            tabs[(int)tab_Page_no.tabPage_info].ins_key = sw;
+            tabs[(int)tab_Page_no.tabPage_mark].ins_key = sw;
+            tabs[(int)tab_Page_no.tabPage_file1].ins_key = sw;
+            tabs[(int)tab_Page_no.tabPage_file2].ins_key = sw;
+            tabs[(int)tab_Page_no.tabPage_file3].ins_key = sw;
+            tabs[(int)tab_Page_no.tabPage_file4].ins_key = sw;
         }
 
         /// <summary>
@@ -1443,9 +1443,8 @@ namespace melbemex
         private void NoRichTextChange(RichTextBox RichTextBoxCtrl)
         {
             uint lang = SendMessage(RichTextBoxCtrl.Handle, EM_GETLANGOPTIONS, 0, 0);
-            // This clears bit 0x0080 in the language options, which the summary above names as the
-            // colorizing to remove.
-            lang &= ~(0x0080u);
+            // Clears IMF_DUALFONT in the language options; the other options are kept.
+            lang &= ~IMF_DUALFONT;
             SendMessage(RichTextBoxCtrl.Handle, EM_SETLANGOPTIONS, 0, lang);
         }
 
@@ -1607,7 +1606,7 @@ namespace melbemex
         /// </summary>
         private int get_old_line(RichTextBox rtb)
         {
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < (int)tab_Page_no.end; i++)
             {
                 if (tabs[i].rtb_a_.rtb == rtb)
                 {
@@ -1623,7 +1622,7 @@ namespace melbemex
         }
         private void set_old_line(RichTextBox rtb, int line)
         {
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < (int)tab_Page_no.end; i++)
             {
                 if (tabs[i].rtb_a_.rtb == rtb)
                 {
