@@ -852,26 +852,26 @@ namespace melbemex
             tb.Text = chk_textbox(tb.Text);
             if (tb.Text == "") return;
 
-            bool b = false;
+            bool sw = false;
             // Only the three per-entry counts control their fields. A limit of zero disables the
             // matching character-limit box and its check box.
             if (tb == tB_vol_tel)
             {
-                b = (Int32.Parse(tB_vol_tel.Text) == 0) ? false : true;
-                cB_tel.Enabled = b;
-                tB_tel.Enabled = b;
+                sw = (Int32.Parse(tB_vol_tel.Text) == 0) ? false : true;
+                cB_tel.Enabled = sw;
+                tB_tel.Enabled = sw;
             }
             if (tb == tB_vol_email)
             {
-                b = (Int32.Parse(tB_vol_email.Text) == 0) ? false : true;
-                cB_email.Enabled = b;
-                tB_email.Enabled = b;
+                sw = (Int32.Parse(tB_vol_email.Text) == 0) ? false : true;
+                cB_email.Enabled = sw;
+                tB_email.Enabled = sw;
             }
             if (tb == tB_vol_sip)
             {
-                b = (Int32.Parse(tB_vol_sip.Text) == 0) ? false : true;
-                cB_sip.Enabled = b;
-                tB_sip.Enabled = b;
+                sw = (Int32.Parse(tB_vol_sip.Text) == 0) ? false : true;
+                cB_sip.Enabled = sw;
+                tB_sip.Enabled = sw;
             }
         }
         //***********************************************

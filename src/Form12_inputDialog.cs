@@ -344,8 +344,8 @@ namespace melbemex
       {
          // The tab width is multiplied by 4 before being sent to the rich text box; for example, a
          // tab of 4 gives 16.
-         int set_tab = tab * 4;                                                           //12.29
-         SendMessage(p5_richTextBox.Handle, 0xCB, (int)1, new int[] { set_tab });
+         int tab_spacings = tab * 4;                                                      //12.29
+         SendMessage(p5_richTextBox.Handle, 0xCB, (int)1, new int[] { tab_spacings });
 
          return tab;
       }
@@ -386,12 +386,12 @@ namespace melbemex
          cancel();
       }
 
-      public char disp_char(string PasswordChar)
+      public char disp_char(string mask)
       {
          char ret;
          // An empty string turns masking off and hides the show-password box; any other string
          // masks with '*'.
-         ret = (PasswordChar == "") ? '\0' : '*';
+         ret = (mask == "") ? '\0' : '*';
          if (ret == '*')
          {
             cB_disp_pw.Visible = true;
