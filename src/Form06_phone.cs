@@ -652,8 +652,7 @@ namespace melbemex
             // When the copy is reported as successful, the profile's row has changed underneath
             // the editor. It is reloaded without saving first, so the editor's unsaved contents
             // give way to the copied profile.
-            int ret = Form01.get_phone_library(phone_index_new, tmp);
-            if (ret != -1)
+            if (Form01.get_phone_library(phone_index_new, tmp) != -1)
             {
                 // 電話帳操作時の機種設定
                 phone_index_new = set_char_val(1);
@@ -708,8 +707,7 @@ namespace melbemex
                     if (msg == DialogResult.No) return;
                 }
             }
-            int res = Form01.del_phone_library(del_name);
-            if (res != -1)
+            if (Form01.del_phone_library(del_name) != -1)
             {
                 dsp_list();
             }
@@ -737,7 +735,6 @@ namespace melbemex
         private void listBox_phone_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (listBox_phone.SelectedItem == null) return;
-            string tmp = listBox_phone.SelectedItem.ToString();
         }
         /****************************************************************************/
         //***********************************************
@@ -948,37 +945,36 @@ namespace melbemex
         {
             // Every box is cleared first, so only fields whose limit is above zero end up checked.
             set_check_all(false);
-            bool b = true;
 
-            if (Int32.Parse(tB_categories.Text) > 0) cB_categories.Checked = b;             // グループ名
-            if (Int32.Parse(tB_tel.Text) > 0) cB_tel.Checked = b;                           // 電話番号
-            if (Int32.Parse(tB_email.Text) > 0) cB_email.Checked = b;                       // E-Mail
-            if (Int32.Parse(tB_sip.Text) > 0) cB_sip.Checked = b;                           // SIPアドレス
-            if (Int32.Parse(tB_adr_zip.Text) > 0) cB_adr_zip.Checked = b;                   // 郵便番号
-            if (Int32.Parse(tB_adr.Text) > 0) cB_adr.Checked = b;                           // 住所
-            if (Int32.Parse(tB_adr_country.Text) > 0) cB_adr_country.Checked = b;           // 国名
-            if (Int32.Parse(tB_adr_prefecture.Text) > 0) cB_adr_prefecture.Checked = b;     // 都道府県
-            if (Int32.Parse(tB_adr_city.Text) > 0) cB_adr_city.Checked = b;                 // 市区町村名
-            if (Int32.Parse(tB_adr_address.Text) > 0) cB_adr_address.Checked = b;           // 番地
-            if (Int32.Parse(tB_adr_box.Text) > 0) cB_adr_box.Checked = b;                   // 私書箱
-            if (Int32.Parse(tB_n_family_name.Text) > 0) cB_n_family_name.Checked = b;       // 姓
-            if (Int32.Parse(tB_n_first_name.Text) > 0) cB_n_first_name.Checked = b;         // 名
-            if (Int32.Parse(tB_n_middle_name.Text) > 0) cB_n_middle_name.Checked = b;       // その他名前
-            if (Int32.Parse(tB_n_prefix.Text) > 0) cB_n_prefix.Checked = b;                 // 敬称(肩書)
-            if (Int32.Parse(tB_n_suffix.Text) > 0) cB_n_suffix.Checked = b;                 // 名前の後につける敬称
-            if (Int32.Parse(tB_sort_string_family_name.Text) > 0) cB_sort_string_family_name.Checked = b;   // 姓ﾌﾘｶﾞﾅ
-            if (Int32.Parse(tB_sort_string_first_name.Text) > 0) cB_sort_string_first_name.Checked = b;     // 名ﾌﾘｶﾞﾅ
-            if (Int32.Parse(tB_sort_string_middle_name.Text) > 0) cB_sort_string_middle_name.Checked = b;   // その他名前ﾌﾘｶﾞﾅ
-            if (Int32.Parse(tB_sort_string_prefix.Text) > 0) cB_sort_string_prefix.Checked = b;             // 名前の前につける敬称(肩書)ﾌﾘｶﾞﾅ
-            if (Int32.Parse(tB_sort_string_suffix.Text) > 0) cB_sort_string_suffix.Checked = b;             // 名前の後につける敬称ﾌﾘｶﾞﾅ
-            if (Int32.Parse(tB_nickname.Text) > 0) cB_nickname.Checked = b;                 // ニックネーム
-            if (Int32.Parse(tB_note.Text) > 0) cB_note.Checked = b;                         // しおり
-            if (Int32.Parse(tB_x_hobby.Text) > 0) cB_x_hobby.Checked = b;                   // 趣味
-            if (Int32.Parse(tB_org.Text) > 0) cB_org.Checked = b;                           // 会社名
-            if (Int32.Parse(tB_org_department.Text) > 0) cB_org_department.Checked = b;     // 部署1
-            if (Int32.Parse(tB_org_section.Text) > 0) cB_org_section.Checked = b;           // 部署2
-            if (Int32.Parse(tB_title.Text) > 0) cB_title.Checked = b;                       // 役職名
-            if (Int32.Parse(tB_url.Text) > 0) cB_url.Checked = b;                           // URL
+            if (Int32.Parse(tB_categories.Text) > 0) cB_categories.Checked = true;          // グループ名
+            if (Int32.Parse(tB_tel.Text) > 0) cB_tel.Checked = true;                        // 電話番号
+            if (Int32.Parse(tB_email.Text) > 0) cB_email.Checked = true;                    // E-Mail
+            if (Int32.Parse(tB_sip.Text) > 0) cB_sip.Checked = true;                        // SIPアドレス
+            if (Int32.Parse(tB_adr_zip.Text) > 0) cB_adr_zip.Checked = true;                // 郵便番号
+            if (Int32.Parse(tB_adr.Text) > 0) cB_adr.Checked = true;                        // 住所
+            if (Int32.Parse(tB_adr_country.Text) > 0) cB_adr_country.Checked = true;        // 国名
+            if (Int32.Parse(tB_adr_prefecture.Text) > 0) cB_adr_prefecture.Checked = true;  // 都道府県
+            if (Int32.Parse(tB_adr_city.Text) > 0) cB_adr_city.Checked = true;              // 市区町村名
+            if (Int32.Parse(tB_adr_address.Text) > 0) cB_adr_address.Checked = true;        // 番地
+            if (Int32.Parse(tB_adr_box.Text) > 0) cB_adr_box.Checked = true;                // 私書箱
+            if (Int32.Parse(tB_n_family_name.Text) > 0) cB_n_family_name.Checked = true;    // 姓
+            if (Int32.Parse(tB_n_first_name.Text) > 0) cB_n_first_name.Checked = true;      // 名
+            if (Int32.Parse(tB_n_middle_name.Text) > 0) cB_n_middle_name.Checked = true;    // その他名前
+            if (Int32.Parse(tB_n_prefix.Text) > 0) cB_n_prefix.Checked = true;              // 敬称(肩書)
+            if (Int32.Parse(tB_n_suffix.Text) > 0) cB_n_suffix.Checked = true;              // 名前の後につける敬称
+            if (Int32.Parse(tB_sort_string_family_name.Text) > 0) cB_sort_string_family_name.Checked = true; // 姓ﾌﾘｶﾞﾅ
+            if (Int32.Parse(tB_sort_string_first_name.Text) > 0) cB_sort_string_first_name.Checked = true;  // 名ﾌﾘｶﾞﾅ
+            if (Int32.Parse(tB_sort_string_middle_name.Text) > 0) cB_sort_string_middle_name.Checked = true; // その他名前ﾌﾘｶﾞﾅ
+            if (Int32.Parse(tB_sort_string_prefix.Text) > 0) cB_sort_string_prefix.Checked = true;          // 名前の前につける敬称(肩書)ﾌﾘｶﾞﾅ
+            if (Int32.Parse(tB_sort_string_suffix.Text) > 0) cB_sort_string_suffix.Checked = true;          // 名前の後につける敬称ﾌﾘｶﾞﾅ
+            if (Int32.Parse(tB_nickname.Text) > 0) cB_nickname.Checked = true;              // ニックネーム
+            if (Int32.Parse(tB_note.Text) > 0) cB_note.Checked = true;                      // しおり
+            if (Int32.Parse(tB_x_hobby.Text) > 0) cB_x_hobby.Checked = true;                // 趣味
+            if (Int32.Parse(tB_org.Text) > 0) cB_org.Checked = true;                        // 会社名
+            if (Int32.Parse(tB_org_department.Text) > 0) cB_org_department.Checked = true;  // 部署1
+            if (Int32.Parse(tB_org_section.Text) > 0) cB_org_section.Checked = true;        // 部署2
+            if (Int32.Parse(tB_title.Text) > 0) cB_title.Checked = true;                    // 役職名
+            if (Int32.Parse(tB_url.Text) > 0) cB_url.Checked = true;                        // URL
         }
         //***********************************************
         // 文字数ありがひとつもないなら

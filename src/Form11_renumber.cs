@@ -602,8 +602,7 @@ namespace melbemex
             }
             // A false result means no entry qualified, so the message asks the user to check the
             // check marks.
-            bool res = form1.re_number(no, dir, checked_data, fix_no);
-            if (!res)
+            if (!form1.re_number(no, dir, checked_data, fix_no))
             {
                 MessageBox.Show("リナンバー対象のデータはありません。\n\n(チェック付かどうか確認してください。)", "メッセージ");
             }

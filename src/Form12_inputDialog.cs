@@ -105,18 +105,18 @@ namespace melbemex
       /// </summary>
       public void panel_ini(panel mode, string title, string msg,string ini_text)
       {
-         panel_0.Visible = (false);
-         label_p0.Visible = (false);
-         panel_1.Visible = (false);
-         label_p1.Visible = (false);
+         panel_0.Visible = false;
+         label_p0.Visible = false;
+         panel_1.Visible = false;
+         label_p1.Visible = false;
          panel_2.Visible = false;
-         label_p2.Visible = (false);
+         label_p2.Visible = false;
          panel_3.Visible = false;
-         label_p3.Visible = (false);
+         label_p3.Visible = false;
          panel_4.Visible = false;
-         label_p4.Visible = (false);
+         label_p4.Visible = false;
          panel_5.Visible = false;
-         label_p5.Visible = (false);
+         label_p5.Visible = false;
 
          panel_mode = mode;
 
@@ -345,7 +345,7 @@ namespace melbemex
          // The tab width is multiplied by 4 before being sent to the rich text box; for example, a
          // tab of 4 gives 16.
          int tab_spacings = tab * 4;                                                      //12.29
-         SendMessage(p5_richTextBox.Handle, 0xCB, (int)1, new int[] { tab_spacings });
+         SendMessage(p5_richTextBox.Handle, 0xCB, 1, new int[] { tab_spacings });
 
          return tab;
       }
@@ -408,9 +408,7 @@ namespace melbemex
 
       private void cB_disp_pw_CheckedChanged(object sender, EventArgs e)
       {
-         char ret;
-         ret = (cB_disp_pw.Checked) ? '\0' : '*';
-         p1_textBox.PasswordChar = ret;
+         p1_textBox.PasswordChar = (cB_disp_pw.Checked) ? '\0' : '*';
       }
 
       private void p1_textBox_TextChanged(object sender, EventArgs e)
