@@ -687,8 +687,8 @@ namespace melbemex
 				return "";
 			}
 
-			int num = int.Parse(str);
-			if(num >= 0 && num <= 24)
+			int hour = int.Parse(str);
+			if(hour >= 0 && hour <= 24)
 			{
 				;
 			}
@@ -708,12 +708,12 @@ namespace melbemex
 			TextBox tB = (TextBox)sender;
 
 			string _str = chk_tB_str_int(tB.Text);
-			int num = int.Parse(_str);
-			if(num > 10000)
+			int max = int.Parse(_str);
+			if(max > 10000)
 			{
-				num = 10000;
+				max = 10000;
 			}
-			tB.Text = num.ToString();
+			tB.Text = max.ToString();
 		}
 
 		private void tB_vmg_max_TextChanged(object sender, EventArgs e)
@@ -721,12 +721,12 @@ namespace melbemex
 			TextBox tB = (TextBox)sender;
 
 			string _str = chk_tB_str_int(tB.Text);
-			int num = int.Parse(_str);
-			if(num > 10000)
+			int max = int.Parse(_str);
+			if(max > 10000)
 			{
-				num = 10000;
+				max = 10000;
 			}
-			tB.Text = num.ToString();
+			tB.Text = max.ToString();
 		}
 
 		private void tB_temp_file_byte_TextChanged(object sender, EventArgs e)
@@ -1140,8 +1140,8 @@ namespace melbemex
 				return;
 			}
 			
-			int num = (Int32.Parse(str)); 
-			if(num <= 0 || num > Form01.get_myvcard_end() + 1)
+			int cnt = (Int32.Parse(str)); 
+			if(cnt <= 0 || cnt > Form01.get_myvcard_end() + 1)
 			{
 				this.tB_file10_cnt.Text = "1";
 				return;
