@@ -420,8 +420,7 @@ namespace melbemex
 			for(int i = 0;i < fileName.Length;i++){
 				//空でない最初のファイルのみ取得します
 				if(fileName[i] != ""){
-					string fn = fileName[i];
-					tB.Text = fn;
+					tB.Text = fileName[i];
 
 					break;
 				}
@@ -607,8 +606,7 @@ namespace melbemex
 			// stays checked.
 			if(pw != "")
 			{
-				int mode = Form01.aes_mode.manual;
-				string chk_pw = form1.get_password("登録のパスワード確認","",mode,"*",false);
+				string chk_pw = form1.get_password("登録のパスワード確認","",Form01.aes_mode.manual,"*",false);
 				if(chk_pw == pw && !(chk_pw == "" && pw == ""))
 				{
 					cB_pw2_chk.Checked = false;
@@ -645,8 +643,7 @@ namespace melbemex
 			string pw = Form01.pw_set_safe.password;	
 			if(pw != "")
 			{
-				int mode = Form01.aes_mode.manual;
-				string chk_pw = form1.get_password("登録のパスワード確認","",mode,"*",false);
+				string chk_pw = form1.get_password("登録のパスワード確認","",Form01.aes_mode.manual,"*",false);
 				if(chk_pw == pw && !(chk_pw == "" && pw == ""))
 				{
 					cB_pw3_chk_safe.Checked = false;
@@ -707,8 +704,7 @@ namespace melbemex
 		{
 			TextBox tB = (TextBox)sender;
 
-			string _str = chk_tB_str_int(tB.Text);
-			int max = int.Parse(_str);
+			int max = int.Parse(chk_tB_str_int(tB.Text));
 			if(max > 10000)
 			{
 				max = 10000;
@@ -720,8 +716,7 @@ namespace melbemex
 		{
 			TextBox tB = (TextBox)sender;
 
-			string _str = chk_tB_str_int(tB.Text);
-			int max = int.Parse(_str);
+			int max = int.Parse(chk_tB_str_int(tB.Text));
 			if(max > 10000)
 			{
 				max = 10000;
@@ -1140,7 +1135,7 @@ namespace melbemex
 				return;
 			}
 			
-			int cnt = (Int32.Parse(str)); 
+			int cnt = Int32.Parse(str);
 			if(cnt <= 0 || cnt > Form01.get_myvcard_end() + 1)
 			{
 				this.tB_file10_cnt.Text = "1";
@@ -1154,8 +1149,7 @@ namespace melbemex
 		/// </summary>
 		private void button1_Click(object sender, EventArgs e)
 		{
-			int num = Form01.get_myvcard_end() + 1;
-			this.tB_file10_cnt.Text = num.ToString();
+			this.tB_file10_cnt.Text = (Form01.get_myvcard_end() + 1).ToString();
 		}
 
 		
