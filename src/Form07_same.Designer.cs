@@ -139,129 +139,129 @@ namespace melbemex
 
         private void get_check()
         {
-            Form01.vcard_s d = new Form01.vcard_s();
+            Form01.vcard_s vc_check = new Form01.vcard_s();
 
-            Form01.clr_vcard_1(ref d, false.ToString());
+            Form01.clr_vcard_1(ref vc_check, false.ToString());
 
-            d.check = false;
-            d.begin = false.ToString();
-            d.version = false.ToString();
-            d.prodid = false.ToString();
-            d.x_reduction = false.ToString();
-            d.x_reduction_org = false.ToString();
-            d.fn = false.ToString();
+            vc_check.check = false;
+            vc_check.begin = false.ToString();
+            vc_check.version = false.ToString();
+            vc_check.prodid = false.ToString();
+            vc_check.x_reduction = false.ToString();
+            vc_check.x_reduction_org = false.ToString();
+            vc_check.fn = false.ToString();
 
-            d.nickname = cB_nickname.Checked.ToString();
+            vc_check.nickname = cB_nickname.Checked.ToString();
 
-            d.hmn_mode = checkBox_hmn_mode.Checked.ToString();
-            d.class_ = checkBox_class.Checked.ToString();
-            d.n_family_name = cB_n_family_name.Checked.ToString();
-            d.n_first_name = cB_n_first_name.Checked.ToString();
-            d.n_middle_name = cB_n_middle_name.Checked.ToString();
-            d.n_prefix = cB_n_prefix.Checked.ToString();
-            d.n_suffix = cB_n_suffix.Checked.ToString();
-            d.sound_family_name = cB_sort_string_family_name.Checked.ToString();
-            d.sound_first_name = cB_sort_string_first_name.Checked.ToString();
-            d.sound_middle_name = cB_sort_string_middle_name.Checked.ToString();
-            d.sound_prefix = cB_sort_string_prefix.Checked.ToString();
-            d.sound_suffix = cB_sort_string_suffix.Checked.ToString();
+            vc_check.hmn_mode = checkBox_hmn_mode.Checked.ToString();
+            vc_check.class_ = checkBox_class.Checked.ToString();
+            vc_check.n_family_name = cB_n_family_name.Checked.ToString();
+            vc_check.n_first_name = cB_n_first_name.Checked.ToString();
+            vc_check.n_middle_name = cB_n_middle_name.Checked.ToString();
+            vc_check.n_prefix = cB_n_prefix.Checked.ToString();
+            vc_check.n_suffix = cB_n_suffix.Checked.ToString();
+            vc_check.sound_family_name = cB_sort_string_family_name.Checked.ToString();
+            vc_check.sound_first_name = cB_sort_string_first_name.Checked.ToString();
+            vc_check.sound_middle_name = cB_sort_string_middle_name.Checked.ToString();
+            vc_check.sound_prefix = cB_sort_string_prefix.Checked.ToString();
+            vc_check.sound_suffix = cB_sort_string_suffix.Checked.ToString();
 
-            d.x_gno = checkBox_x_gno.Checked.ToString();
-            d.categories = checkBox_categories.Checked.ToString();
+            vc_check.x_gno = checkBox_x_gno.Checked.ToString();
+            vc_check.categories = checkBox_categories.Checked.ToString();
 
-            d.tel1_pref = checkBox_tel1_pref.Checked.ToString();
-            d.tel2_pref = checkBox_tel2_pref.Checked.ToString();
-            d.tel3_pref = checkBox_tel3_pref.Checked.ToString();
-            d.tel4_pref = checkBox_tel4_pref.Checked.ToString();
-            d.tel5_pref = checkBox_tel5_pref.Checked.ToString();
-            d.tel1 = checkBox_tel1.Checked.ToString();
-            d.tel1_type = checkBox_tel1_type.Checked.ToString();
-            d.tel2 = checkBox_tel2.Checked.ToString();
-            d.tel2_type = checkBox_tel2_type.Checked.ToString();
-            d.tel3 = checkBox_tel3.Checked.ToString();
-            d.tel3_type = checkBox_tel3_type.Checked.ToString();
-            d.tel4 = checkBox_tel4.Checked.ToString();
-            d.tel4_type = checkBox_tel4_type.Checked.ToString();
-            d.tel5 = checkBox_tel5.Checked.ToString();
-            d.tel5_type = checkBox_tel5_type.Checked.ToString();
+            vc_check.tel1_pref = checkBox_tel1_pref.Checked.ToString();
+            vc_check.tel2_pref = checkBox_tel2_pref.Checked.ToString();
+            vc_check.tel3_pref = checkBox_tel3_pref.Checked.ToString();
+            vc_check.tel4_pref = checkBox_tel4_pref.Checked.ToString();
+            vc_check.tel5_pref = checkBox_tel5_pref.Checked.ToString();
+            vc_check.tel1 = checkBox_tel1.Checked.ToString();
+            vc_check.tel1_type = checkBox_tel1_type.Checked.ToString();
+            vc_check.tel2 = checkBox_tel2.Checked.ToString();
+            vc_check.tel2_type = checkBox_tel2_type.Checked.ToString();
+            vc_check.tel3 = checkBox_tel3.Checked.ToString();
+            vc_check.tel3_type = checkBox_tel3_type.Checked.ToString();
+            vc_check.tel4 = checkBox_tel4.Checked.ToString();
+            vc_check.tel4_type = checkBox_tel4_type.Checked.ToString();
+            vc_check.tel5 = checkBox_tel5.Checked.ToString();
+            vc_check.tel5_type = checkBox_tel5_type.Checked.ToString();
 
-            d.email1_pref = checkBox_email1_pref.Checked.ToString();
-            d.email2_pref = checkBox_email2_pref.Checked.ToString();
-            d.email3_pref = checkBox_email3_pref.Checked.ToString();
-            d.email4_pref = checkBox_email4_pref.Checked.ToString();
-            d.email5_pref = checkBox_email5_pref.Checked.ToString();
-            d.email1 = checkBox_email1.Checked.ToString();
-            d.email2 = checkBox_email2.Checked.ToString();
-            d.email3 = checkBox_email3.Checked.ToString();
-            d.email4 = checkBox_email4.Checked.ToString();
-            d.email5 = checkBox_email5.Checked.ToString();
-            d.email1_type = checkBox_email1_type.Checked.ToString();
-            d.email2_type = checkBox_email2_type.Checked.ToString();
-            d.email3_type = checkBox_email3_type.Checked.ToString();
-            d.email4_type = checkBox_email4_type.Checked.ToString();
-            d.email5_type = checkBox_email5_type.Checked.ToString();
+            vc_check.email1_pref = checkBox_email1_pref.Checked.ToString();
+            vc_check.email2_pref = checkBox_email2_pref.Checked.ToString();
+            vc_check.email3_pref = checkBox_email3_pref.Checked.ToString();
+            vc_check.email4_pref = checkBox_email4_pref.Checked.ToString();
+            vc_check.email5_pref = checkBox_email5_pref.Checked.ToString();
+            vc_check.email1 = checkBox_email1.Checked.ToString();
+            vc_check.email2 = checkBox_email2.Checked.ToString();
+            vc_check.email3 = checkBox_email3.Checked.ToString();
+            vc_check.email4 = checkBox_email4.Checked.ToString();
+            vc_check.email5 = checkBox_email5.Checked.ToString();
+            vc_check.email1_type = checkBox_email1_type.Checked.ToString();
+            vc_check.email2_type = checkBox_email2_type.Checked.ToString();
+            vc_check.email3_type = checkBox_email3_type.Checked.ToString();
+            vc_check.email4_type = checkBox_email4_type.Checked.ToString();
+            vc_check.email5_type = checkBox_email5_type.Checked.ToString();
 
-            d.sip1_pref = checkBox_sip1_pref.Checked.ToString();
-            d.sip2_pref = checkBox_sip2_pref.Checked.ToString();
-            d.sip3_pref = checkBox_sip3_pref.Checked.ToString();
-            d.sip1 = checkBox_sip1.Checked.ToString();
-            d.sip2 = checkBox_sip2.Checked.ToString();
-            d.sip3 = checkBox_sip3.Checked.ToString();
-            d.sip1_type = checkBox_sip1_type.Checked.ToString();
-            d.sip2_type = checkBox_sip2_type.Checked.ToString();
-            d.sip3_type = checkBox_sip3_type.Checked.ToString();
+            vc_check.sip1_pref = checkBox_sip1_pref.Checked.ToString();
+            vc_check.sip2_pref = checkBox_sip2_pref.Checked.ToString();
+            vc_check.sip3_pref = checkBox_sip3_pref.Checked.ToString();
+            vc_check.sip1 = checkBox_sip1.Checked.ToString();
+            vc_check.sip2 = checkBox_sip2.Checked.ToString();
+            vc_check.sip3 = checkBox_sip3.Checked.ToString();
+            vc_check.sip1_type = checkBox_sip1_type.Checked.ToString();
+            vc_check.sip2_type = checkBox_sip2_type.Checked.ToString();
+            vc_check.sip3_type = checkBox_sip3_type.Checked.ToString();
 
-            d.adr1_pref = checkBox_adr_pref.Checked.ToString();
-            d.adr1_box = checkBox_adr_box.Checked.ToString();
-            d.adr1 = checkBox_adr.Checked.ToString();
-            d.adr1_address = checkBox_adr_address.Checked.ToString();
-            d.adr1_city = checkBox_adr_city.Checked.ToString();
-            d.adr1_prefecture = checkBox_adr_prefecture.Checked.ToString();
-            d.adr1_zip = checkBox_adr_zip.Checked.ToString();
-            d.adr1_country = checkBox_adr_country.Checked.ToString();
-            d.adr1_type = checkBox_adr_type.Checked.ToString();
-            d.adr2_pref = checkBox_adr2_pref.Checked.ToString();
-            d.adr2_box = checkBox_adr2_box.Checked.ToString();
-            d.adr2 = checkBox_adr2.Checked.ToString();
-            d.adr2_address = checkBox_adr2_address.Checked.ToString();
-            d.adr2_city = checkBox_adr2_city.Checked.ToString();
-            d.adr2_prefecture = checkBox_adr2_prefecture.Checked.ToString();
-            d.adr2_zip = checkBox_adr2_zip.Checked.ToString();
-            d.adr2_country = checkBox_adr2_country.Checked.ToString();
-            d.adr2_type = checkBox_adr2_type.Checked.ToString();
+            vc_check.adr1_pref = checkBox_adr_pref.Checked.ToString();
+            vc_check.adr1_box = checkBox_adr_box.Checked.ToString();
+            vc_check.adr1 = checkBox_adr.Checked.ToString();
+            vc_check.adr1_address = checkBox_adr_address.Checked.ToString();
+            vc_check.adr1_city = checkBox_adr_city.Checked.ToString();
+            vc_check.adr1_prefecture = checkBox_adr_prefecture.Checked.ToString();
+            vc_check.adr1_zip = checkBox_adr_zip.Checked.ToString();
+            vc_check.adr1_country = checkBox_adr_country.Checked.ToString();
+            vc_check.adr1_type = checkBox_adr_type.Checked.ToString();
+            vc_check.adr2_pref = checkBox_adr2_pref.Checked.ToString();
+            vc_check.adr2_box = checkBox_adr2_box.Checked.ToString();
+            vc_check.adr2 = checkBox_adr2.Checked.ToString();
+            vc_check.adr2_address = checkBox_adr2_address.Checked.ToString();
+            vc_check.adr2_city = checkBox_adr2_city.Checked.ToString();
+            vc_check.adr2_prefecture = checkBox_adr2_prefecture.Checked.ToString();
+            vc_check.adr2_zip = checkBox_adr2_zip.Checked.ToString();
+            vc_check.adr2_country = checkBox_adr2_country.Checked.ToString();
+            vc_check.adr2_type = checkBox_adr2_type.Checked.ToString();
 
-            d.note = checkBox_note.Checked.ToString();
-            d.url1 = checkBox_url1.Checked.ToString();
-            d.url2 = checkBox_url2.Checked.ToString();
-            d.bday = checkBox_bday.Checked.ToString();
-            d.x_nec_alarm = checkBox_x_nec_alarm.Checked.ToString();
-            d.x_constellation = checkBox_x_constellation.Checked.ToString();
-            d.x_bloodtype = checkBox_x_bloodtype.Checked.ToString();
-            d.x_hobby = checkBox_x_hobby.Checked.ToString();
-            d.geo = checkBox_geo.Checked.ToString();
-            d.org = checkBox_org.Checked.ToString();
-            d.org_department = checkBox_org_department.Checked.ToString();
-            d.org_section = checkBox_org_section.Checked.ToString();
-            d.title = checkBox_title.Checked.ToString();
-            d.rev = checkBox_rev.Checked.ToString();
-            d.photo = checkBox_photo.Checked.ToString();
-            d.photo_type = checkBox_photo.Checked.ToString();
-            d.x_sh_callto = checkBox_x_sh_callto.Checked.ToString();
-            d.x_sh_accent = checkBox_x_sh_accent.Checked.ToString();
+            vc_check.note = checkBox_note.Checked.ToString();
+            vc_check.url1 = checkBox_url1.Checked.ToString();
+            vc_check.url2 = checkBox_url2.Checked.ToString();
+            vc_check.bday = checkBox_bday.Checked.ToString();
+            vc_check.x_nec_alarm = checkBox_x_nec_alarm.Checked.ToString();
+            vc_check.x_constellation = checkBox_x_constellation.Checked.ToString();
+            vc_check.x_bloodtype = checkBox_x_bloodtype.Checked.ToString();
+            vc_check.x_hobby = checkBox_x_hobby.Checked.ToString();
+            vc_check.geo = checkBox_geo.Checked.ToString();
+            vc_check.org = checkBox_org.Checked.ToString();
+            vc_check.org_department = checkBox_org_department.Checked.ToString();
+            vc_check.org_section = checkBox_org_section.Checked.ToString();
+            vc_check.title = checkBox_title.Checked.ToString();
+            vc_check.rev = checkBox_rev.Checked.ToString();
+            vc_check.photo = checkBox_photo.Checked.ToString();
+            vc_check.photo_type = checkBox_photo.Checked.ToString();
+            vc_check.x_sh_callto = checkBox_x_sh_callto.Checked.ToString();
+            vc_check.x_sh_accent = checkBox_x_sh_accent.Checked.ToString();
 
-            d.end = false.ToString();
-            Form01.check_myvcard_ = d;
+            vc_check.end = false.ToString();
+            Form01.check_myvcard_ = vc_check;
         }
 
         private void button_ok_Click(object sender, EventArgs e)
         {
             get_check();
-            bool sw1 = false;
-            bool sw2 = false;
-            bool sw3 = false;
-            if (checkBox_check.Checked) { sw1 = rB_check.Checked; sw2 = rB_check2.Checked; sw3 = rB_del_old.Checked; }
+            bool check_same = false;
+            bool check_extra = false;
+            bool delete_extra = false;
+            if (checkBox_check.Checked) { check_same = rB_check.Checked; check_extra = rB_check2.Checked; delete_extra = rB_del_old.Checked; }
 
-            form1.menu7_search_ok(Form01.check_myvcard_, checkBox_list.Checked, checkBox_blank.Checked, sw1, sw2, sw3);
+            form1.menu7_search_ok(Form01.check_myvcard_, checkBox_list.Checked, checkBox_blank.Checked, check_same, check_extra, delete_extra);
         }
 
         private void button_cancel_Click(object sender, EventArgs e)

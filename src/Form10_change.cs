@@ -563,10 +563,10 @@ namespace melbemex
 				}
 			}
 
-			bool flg = checkBox_checked_data.Checked;
+			bool checked_only = checkBox_checked_data.Checked;
 			// With "checked only" on and no checked entry, nothing is touched and the marks are
 			// not cleared.
-			if ( flg )
+			if ( checked_only )
 			{
 				if ( Form01.get_chk_cnt() == 0 )
 				{
@@ -583,7 +583,7 @@ namespace melbemex
 			{
 				if ( Form01.is_myvcard_data(m_no) == false )
 					continue;
-				if ( flg && (Form01.is_myvcard_checked(m_no) == false) )
+				if ( checked_only && (Form01.is_myvcard_checked(m_no) == false) )
 					continue;
 
 				bool add_check = this.checkBox_add_check.Checked;
