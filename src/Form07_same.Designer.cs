@@ -286,7 +286,7 @@ namespace melbemex
 
         private void ctl_button_ok()
         {
-            button_ok.Enabled = (!checkBox_check.Checked && !checkBox_list.Checked ? false : true);
+            button_ok.Enabled = checkBox_check.Checked || checkBox_list.Checked;
         }
 
         protected override void Dispose(bool disposing)

@@ -203,8 +203,7 @@ namespace melbemex
 			if ( cB_x_gno.Text == "" )
 				return;
 			// The 10 is passed straight through to Form01, which fills this form's category combo.
-			string txt = Form01.make_cB_categories(int.Parse(cB_x_gno.Text), 10);
-			cB_categories.Text = txt;
+			cB_categories.Text = Form01.make_cB_categories(int.Parse(cB_x_gno.Text), 10);
 		}
 
 		public void cB_categories_Items_Add(string str, int sw)
@@ -432,8 +431,7 @@ namespace melbemex
 
 		private void radioButton_str_cnv_CheckedChanged(object sender, System.EventArgs e)
 		{
-			bool sw = radioButton_str_cnv.Checked;
-			set_tB_str_cnv(sw);
+			set_tB_str_cnv(radioButton_str_cnv.Checked);
 		}
 
 		private void set_tB_str_cnv(bool sw)
@@ -586,8 +584,7 @@ namespace melbemex
 				if ( checked_only && (Form01.is_myvcard_checked(m_no) == false) )
 					continue;
 
-				bool add_check = this.checkBox_add_check.Checked;
-				int ret = change_job(m_no, add_check);
+				int ret = change_job(m_no, this.checkBox_add_check.Checked);
 				// A nonzero result means at least one step changed this entry. The full name and
 				// sort string are rebuilt only when a name or reading field could have changed.
 				if ( ret != 0 )
