@@ -19,7 +19,7 @@ namespace melbemex
 			form9.ShowDialog();
 			dsp_aes();
 			disp();
-			form14.chang_toolTip();         // メールのフォルダ
+			form14.change_toolTip();         // メールのフォルダ
 			save_settings();
 		}
 

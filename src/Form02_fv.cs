@@ -26,8 +26,8 @@ namespace melbemex
 		/// Remembered position of realDialog, saved each time it is hidden so it reopens where the
 		/// user left it.
 		/// </summary>
-		int realDialogPisition_x;
-		int realDialogPisition_y;
+		int realDialogPosition_x;
+		int realDialogPosition_y;
 		
 		private System.Windows.Forms.Button separate;
 		private System.Windows.Forms.Button real;
@@ -80,8 +80,8 @@ namespace melbemex
 			// One realDialog lives for the whole form; its closing is cancelled and turned into
 			// Hide, so the instance is reused.
 			realDialog = new Form02_fv_real(this);
-			realDialogPisition_x = 150;
-			realDialogPisition_y =   0;
+			realDialogPosition_x = 150;
+			realDialogPosition_y =   0;
 		}
 		
 		public void toolTip(bool sw)
@@ -189,14 +189,14 @@ namespace melbemex
 				             // 画像ファイルをファイルリストに表示
 			foreach (FileInfo fileinfo in directoryInfo.GetFiles()) {
 				// Extensions are compared in lower case so ".JPG" and ".jpg" both match.
-				string picture_filename = fileinfo.Name.ToLower();
-                  if   (picture_filename.EndsWith(".bmp")  ||
-						picture_filename.EndsWith(".gif")  ||
-						picture_filename.EndsWith(".png")  ||
-						picture_filename.EndsWith(".jpg")  ||
-						picture_filename.EndsWith(".jpeg") ||
-						picture_filename.EndsWith(".tif")  ||
-						picture_filename.EndsWith(".ico")) {
+				string lower_filename = fileinfo.Name.ToLower();
+                  if   (lower_filename.EndsWith(".bmp")  ||
+						lower_filename.EndsWith(".gif")  ||
+						lower_filename.EndsWith(".png")  ||
+						lower_filename.EndsWith(".jpg")  ||
+						lower_filename.EndsWith(".jpeg") ||
+						lower_filename.EndsWith(".tif")  ||
+						lower_filename.EndsWith(".ico")) {
 				    	
 					filelistBox.Items.Add(fileinfo.Name);
 					max_SelectedIndex++;
@@ -223,13 +223,13 @@ namespace melbemex
 					realDialog.real.Image.Dispose();
 					realDialog.real.Image = null;
 				}
-				realDialogPisition_x = realDialog.Left;
-				realDialogPisition_y = realDialog.Top;
+				realDialogPosition_x = realDialog.Left;
+				realDialogPosition_y = realDialog.Top;
 				realDialog.Hide();
 			}
 		}
                   // realDialog に画像表示
-		private void realLoadImag() {
+		private void realLoadImage() {
 			realDialog.Show();
 			set_view(realDialog, 0);
 		}
@@ -319,12 +319,12 @@ namespace melbemex
 					return;
 				}
 				realDialog.AutoScroll = true;
-				realDialog.Left = realDialogPisition_x;
-				realDialog.Top  = realDialogPisition_y;
-                realLoadImag();
+				realDialog.Left = realDialogPosition_x;
+				realDialog.Top  = realDialogPosition_y;
+                realLoadImage();
 			} else {
-				realDialogPisition_x = realDialog.Left;
-				realDialogPisition_y = realDialog.Top;
+				realDialogPosition_x = realDialog.Left;
+				realDialogPosition_y = realDialog.Top;
 				realDialog.Hide();
 			}
 		}
@@ -337,7 +337,7 @@ namespace melbemex
 			}
 			// No upper bound: each click adds 0.1 and the window grows with the picture.
 			pictureSize = pictureSize + power;
-			realLoadImag();
+			realLoadImage();
 		}
 		
 		private void reduction_Click(
@@ -350,7 +350,7 @@ namespace melbemex
 			if (pictureSize < power) {
 				pictureSize = power;
 			}
-			realLoadImag();
+			realLoadImage();
 		}
 		
 		private void same_Click(
@@ -360,7 +360,7 @@ namespace melbemex
 				return;
 			}
 			pictureSize = 1;
-			realLoadImag();
+			realLoadImage();
 		}
 		
 		private void Up_Click(
@@ -409,7 +409,7 @@ namespace melbemex
 				}
                   // realDialog 画像表示
 				if (realDialog.Visible) {
-					realLoadImag();
+					realLoadImage();
 				}
             }
 			catch (Exception ex) {
@@ -475,7 +475,7 @@ namespace melbemex
 			if (pictureSize < power) {
 				pictureSize = power;
 			}
-			realLoadImag();
+			realLoadImage();
 		}
 		
 		private void print_Click(

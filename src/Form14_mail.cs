@@ -81,20 +81,20 @@ namespace melbemex
 		/// Resets every field to str and gives the slot a fresh image array; passing "" marks the
 		/// slot free.
 		/// </summary>
-		public static void clr_vmsg_1(ref vmg_s myvmg,string str){
-			myvmg.check = false;
-			myvmg.no = str;
-			myvmg.from = str;
-			myvmg.to = str;
-			myvmg.from_name = str;
-			myvmg.to_name = str;
-			myvmg.subject = str;
-			myvmg.date = str;
-			myvmg.content = str;
-			myvmg.image = new img[img_max];
+		public static void clr_vmsg_1(ref vmg_s myvmg1,string str){
+			myvmg1.check = false;
+			myvmg1.no = str;
+			myvmg1.from = str;
+			myvmg1.to = str;
+			myvmg1.from_name = str;
+			myvmg1.to_name = str;
+			myvmg1.subject = str;
+			myvmg1.date = str;
+			myvmg1.content = str;
+			myvmg1.image = new img[img_max];
 			for( int i=0 ; i<img_max ; i++ ){
-				myvmg.image[i].img_name = str;
-				myvmg.image[i].img_body = str;
+				myvmg1.image[i].img_name = str;
+				myvmg1.image[i].img_body = str;
 			}
 		}
 		/// <summary>
@@ -124,11 +124,11 @@ namespace melbemex
 												, make_fnames(cnt)
 			});
 		}
-		void set_dataTable2b(int row_cnt,int cnt){
+		void set_dataGridView(int row,int cnt){
 			// Quietly ignores a row index past the last row, which covers get_row returning -1
 			// only if the caller checks first.
-			if( row_cnt > dataGridView1.RowCount-1 ){ return; }
-			dataGridView1.CurrentCell = dataGridView1[0,row_cnt];
+			if( row > dataGridView1.RowCount-1 ){ return; }
+			dataGridView1.CurrentCell = dataGridView1[0,row];
 			dataGridView1.CurrentRow.Cells[0].Value = myvmg[cnt].check;
 			dataGridView1.CurrentRow.Cells[1].Value = myvmg[cnt].no;
 			dataGridView1.CurrentRow.Cells[2].Value = myvmg[cnt].date;
@@ -156,9 +156,9 @@ namespace melbemex
 
 		public void toolTip(bool sw){
 			this.toolTip1.Active = sw;
-			chang_toolTip();
+			change_toolTip();
 		}
-		public void chang_toolTip(){
+		public void change_toolTip(){
 			string str="";
 			str = Form01.get_full_dir(Form01.xml_cls._mail_dir_in);
 			this.toolTip1.SetToolTip(button_inBox  , str );
@@ -176,10 +176,10 @@ namespace melbemex
 			string str="";
 			// Every slot gets a copy of the same struct, and so the same image array reference;
 			// this is only harmless because clr_vmsg_1 builds a new array before a slot is filled.
-			vmg_s tag=new vmg_s();
-			clr_vmsg_1(ref tag,str);
+			vmg_s empty_vmg=new vmg_s();
+			clr_vmsg_1(ref empty_vmg,str);
 			for( int i=0;i<vmsg.Length;i++ ){
-				vmsg[i]=tag;
+				vmsg[i]=empty_vmg;
 			}
 		}
 //////////////////////////////////////////////////////////////////
@@ -646,8 +646,8 @@ namespace melbemex
 			int total=0;
 			// Counts used slots over the whole array; the upper bound comes from Form01._vmg_max,
 			// not from myvmg.Length.
-			for( int cnt=get_myvmg_end() ,cnt2=0 ; cnt2<=cnt ; cnt2++ ){
-				if( myvmg[cnt2].no != "" ){ total++; }
+			for( int end=get_myvmg_end() ,cnt=0 ; cnt<=end ; cnt++ ){
+				if( myvmg[cnt].no != "" ){ total++; }
 			}
 			return total;
 		}
@@ -655,9 +655,9 @@ namespace melbemex
 			dataGridView1.Rows.Clear();
 
 			int row_cnt=0;
-			for( int cnt=get_myvmg_end() ,cnt2=0 ; cnt2<=cnt ; cnt2++ ){
-				if( myvmg[cnt2].no != "" ){
-					add_dataGridView(cnt2);
+			for( int end=get_myvmg_end() ,cnt=0 ; cnt<=end ; cnt++ ){
+				if( myvmg[cnt].no != "" ){
+					add_dataGridView(cnt);
 					row_cnt++;
 				}
 			}
@@ -674,14 +674,14 @@ namespace melbemex
 
 			cB_img.Items.Clear();
 			cB_img.Text ="";
-			string nobody="";
+			string img_item="";
 			// Pictures are listed only when the first one has a body; the list stops at the first
 			// empty name.
 			if( myvmg[cnt].image[0].img_body != "" ){
 				for( int i=0 ;i<img_max ;i++){
 					if(myvmg[cnt].image[i].img_name==""){ break; }
-					nobody = i.ToString() + ":" + myvmg[cnt].image[i].img_name;
-					cB_img.Items.Add( nobody );
+					img_item = i.ToString() + ":" + myvmg[cnt].image[i].img_name;
+					cB_img.Items.Add( img_item );
 				}
 				string img_body = myvmg[cnt].image[0].img_body;
 				string img_name = myvmg[cnt].image[0].img_name;
@@ -741,10 +741,10 @@ namespace melbemex
 		void check_box_ctrl( int row ){
 			bool sw;
 			// 現在の値
-			int vmg_no = get_dataGridView_no( row );
+			int cnt = get_dataGridView_no( row );
 			// The slot flag and the grid cell are toggled together so both stay the same.
-			sw = !myvmg[vmg_no].check;
-			myvmg[vmg_no].check = sw;	// phone画面用
+			sw = !myvmg[cnt].check;
+			myvmg[cnt].check = sw;	// phone画面用
 			dataGridView1[0,row].Value = sw;	// PC画面用
 		}
 		void button7_Click(object sender, System.EventArgs e){
@@ -884,8 +884,8 @@ namespace melbemex
 			open_files( files2 , 0 , 0 )	; 
 			disp();
 			if( dataGridView1.CurrentCell == null ){ return; }
-			int vmg_no = get_dataGridView_no( dataGridView1.CurrentCell.RowIndex );
-			richTextBox1_dsp(vmg_no);
+			int cnt = get_dataGridView_no( dataGridView1.CurrentCell.RowIndex );
+			richTextBox1_dsp(cnt);
 		}
 
 		void button_madr_Click(object sender, System.EventArgs e){
@@ -902,10 +902,10 @@ namespace melbemex
 					myvmg[i].from_name = name1;
 					myvmg[i].to_name   = name2;
 					int row = get_row(i);
-					set_dataTable2b( row , i);
+					set_dataGridView( row , i);
 				}
 			}
-			set_curren_row(vmg_cur);
+			set_current_row(vmg_cur);
 			richTextBox1_dsp(vmg_cur);
 		}
 
@@ -957,7 +957,7 @@ namespace melbemex
 				}
 			}
 			if( cnt2 > 0 ){
-				set_curren_row(cnt);
+				set_current_row(cnt);
 				richTextBox1_dsp(cnt);
 				disp_total();
 			}
@@ -990,7 +990,7 @@ namespace melbemex
 			}
 			return -1;
 		}
-		void set_curren_row( int no ){
+		void set_current_row( int no ){
 			int row = get_row( no );
 			if( row == -1 ){ return; }
 	        dataGridView1.CurrentCell = dataGridView1[0,row];
