@@ -44,7 +44,7 @@ namespace melbemex
 				return;
 			}
 			List<safe_job_s> jobs = new List<safe_job_s>();
-			int aes = 0;
+			int aes_cnt = 0;
 			foreach (string file in files)
 			{
 				if (string.IsNullOrEmpty(file))
@@ -55,10 +55,10 @@ namespace melbemex
 					continue;
 				}
 				safe_job_s job = new safe_job_s { path = file, mode = file.ToLower().EndsWith(".aes") ? 1 : 0 };
-				aes += job.mode;
+				aes_cnt += job.mode;
 				jobs.Add(job);
 			}
-			if (aes > 0 && aes < jobs.Count)
+			if (aes_cnt > 0 && aes_cnt < jobs.Count)
 			{
 				// 暗号ファイルと普通のファイルが混在: "" 中止 / "1" 暗号化ファイルのみ / "2" 普通のファイルはコピー
 				string ans;
