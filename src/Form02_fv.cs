@@ -433,9 +433,9 @@ namespace melbemex
                   System.Diagnostics.Process.Start(curPictureName);
             }
             catch(Exception ex) {
-				MessageBox.Show(string.Concat("例外 : ", ex.ToString(), "\r\n",
-                              "メッセージ : ", ex.Message, "\r\n",
-                              "スタック トレース : ", ex.StackTrace), "例外");
+				MessageBox.Show("例外 : " + ex.ToString() + "\r\n"  +
+					"メッセージ : " + ex.Message + "\r\n" +
+					"スタック トレース : " + ex.StackTrace, "例外");
 			}
 		}
 		

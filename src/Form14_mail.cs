@@ -173,11 +173,10 @@ namespace melbemex
 
 //////////////////////////////////////////////////////////////////
 		static void clr_vmgs(ref vmg_s[] vmsg){
-			string str="";
 			// Every slot gets a copy of the same struct, and so the same image array reference;
 			// this is only harmless because clr_vmsg_1 builds a new array before a slot is filled.
 			vmg_s empty_vmg=new vmg_s();
-			clr_vmsg_1(ref empty_vmg,str);
+			clr_vmsg_1(ref empty_vmg,"");
 			for( int i=0;i<vmsg.Length;i++ ){
 				vmsg[i]=empty_vmg;
 			}
@@ -889,18 +888,14 @@ namespace melbemex
 		}
 
 		void button_madr_Click(object sender, System.EventArgs e){
-			string name1;
-			string name2;
 			if( dataGridView1.RowCount <= 0 ){ return; }
 			int vmg_cur = get_dataGridView_no( dataGridView1.CurrentCell.RowIndex );
 			// Only the display names change; from and to keep the raw addresses used for matching
 			// and duplicate checks.
 			for( int i=0 ; i < myvmg.Length ; i++ ){
 				if(myvmg[i].no != ""){
-					name1 = Form01.madr2name(myvmg[i].from);
-					name2 = Form01.madr2name(myvmg[i].to);
-					myvmg[i].from_name = name1;
-					myvmg[i].to_name   = name2;
+					myvmg[i].from_name = Form01.madr2name(myvmg[i].from);
+					myvmg[i].to_name   = Form01.madr2name(myvmg[i].to);
 					int row = get_row(i);
 					set_dataGridView( row , i);
 				}
