@@ -220,7 +220,7 @@ namespace melbemex
 			// first encrypted file can be passed on to the next.
 			string passWord="";
 			for( int i=0 ; files[i] != "" ; i++){
-				Form14_mail.open_vmgFile( files[i] , ref passWord , 0 );
+				Form14_mail.open_vmgFile( files[i] , ref passWord , Form01.aes_mode.none );
 			}
 		}
 		public static void open_vmgFile(string filePath,ref string password,int openMode){
