@@ -1,5 +1,5 @@
 /*
- * user32.c : Windows の user32.dll の代わり (stand-in) の小さなライブラリ (Linux / Mono 用)。
+ * user32.c : Windows の user32.dll の代わりの小さなライブラリ (Linux / Mono 用)。
  *
  * Form03 と Form12_inputDialog が DllImport で呼ぶ user32 の関数だけを、何もせずに
  * 害のない値を返す形で出す。Mono の代用品 (libMonoSupportW.so) には caret の関数がなく、
@@ -9,12 +9,12 @@
  * dllmap が User32.dll / USER32.dll / USER32 をこれに向ける。
  */
 
-typedef long intptr;
+#include <stdint.h>
 typedef int BOOL;
 typedef struct { int x, y; } POINT;
 
 /* SendMessage の全ての形 (int[] / ref Point / uint の lParam) がここに来る */
-intptr SendMessage(void *hWnd, unsigned int msg, intptr wParam, intptr lParam) { return 0; }
+intptr_t SendMessage(void *hWnd, unsigned int msg, intptr_t wParam, intptr_t lParam) { return 0; }
 
 BOOL CreateCaret(void *hWnd, void *hBitmap, int nWidth, int nHeight) { return 1; }
 BOOL DestroyCaret(void) { return 1; }
