@@ -239,7 +239,7 @@ namespace melbemex
 			return QuotedPrintable2Str(s, charset_encoding(set));
 		}
 
-		/// <summary>英数字と記号はそのまま、それ以外 (改行・"=" を含む) は =XX</summary>
+		/// <summary>英数字・記号と空白はそのまま、それ以外 (改行・"=" を含む) は =XX</summary>
 		public static string Str2QuotedPrintable(string s, Encoding enc)
 		{
 			StringBuilder sb = new StringBuilder();
